@@ -1,0 +1,8 @@
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace JalreNex
+{
+    public class ChartMain : Chart
+    {
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Check box type of the cell and TMONI channel selectors that MainForm.4.cs creates in code.
+ */
+using System.Windows.Forms;
+
+namespace JalreNex
+{
+    public class CustomCheckBox : CheckBox
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Windows.Forms;
+
+namespace JalreNex
+{
+    public partial class FormTrim : Form
+    {
+        public FormTrim(FormOpen formOpen) { }
+    }
+}
