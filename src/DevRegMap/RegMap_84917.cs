@@ -27,6 +27,23 @@ namespace JalreNex.DevRegMap
         public void setup(int part)
         {
             allREG = new byte[RegCount, 2];
+
+            vdd50_917 = 109;
+            vddioadr = 110;
+            vdd21adr = 111;
+            vdd18adr = 112;
+            vdd21mvss31adr = 113;
+            tempadr = 114;
+            // Eight DAC readbacks, 115..122.
+            vdac1adr = 115;
+            vbatp917 = 123;
+            vbatn917 = 124;
+            // GPIO n (0-based) at 125 + n, twelve of them: GPIO 3 (128) carries VDD18 and GPIO 9
+            // (0x86) the isolation monitor voltage.
+            gpio917 = 125;
+            // Current1 and Current2.
+            fifocpAdr = 199;
+            fifocsAdr = 201;
         }
     }
 }
