@@ -1,8 +1,10 @@
-using System.Windows.Forms.DataVisualization.Charting;
-
 namespace JalreNex
 {
-    public class ChartMain : Chart
+    /// <summary>
+    /// MainForm's cell voltage chart. It is a trend line chart like ChartLine, so
+    /// ComFunctionMain hands it to the ComFunction helpers.
+    /// </summary>
+    public class ChartMain : ChartLine
     {
     }
 }
