@@ -101,6 +101,7 @@ namespace JalreNex
             CheckBox checkBox = new CheckBox();
             checkBox.AutoSize = true;
             checkBox.BackColor = Color.LightSlateGray;
+            checkBox.Font = new Font("Arial", 6.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             checkBox.ForeColor = Color.White;
             checkBox.Location = location;
             checkBox.Text = text;
