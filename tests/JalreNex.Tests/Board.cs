@@ -1,0 +1,99 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JalreNex.Tests
+{
+    /// <summary>
+    /// The device stand-in (stubs/run-device.sh) on its own port name, for the length of a test.
+    /// The test host must run with LD_PRELOAD=stubs/bin/tty_shim.so (README's test command).
+    /// </summary>
+    public sealed class Board : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB8";
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        public static readonly string Log = Path.Combine(Path.GetTempPath(), "jalre-device-ttyUSB8", "device.log");
+
+        public Board(string options)
+        {
+            Assert.Equal(0, Script(options));
+        }
+
+        public void Dispose()
+        {
+            ComPortManager.serialPort.Close();
+            Script("--stop");
+        }
+
+        static int Script(string options)
+        {
+            // The stand-in's background processes keep no pipe of ours open.
+            var start = new ProcessStartInfo("bash", "-c \"stubs/run-device.sh " + options + " >/dev/null 2>&1\"")
+            {
+                WorkingDirectory = Root,
+                UseShellExecute = false
+            };
+            start.EnvironmentVariables["JALRE_PORT"] = Port;
+            using (var p = Process.Start(start))
+            {
+                p.WaitForExit();
+                return p.ExitCode;
+            }
+        }
+    }
+
+    /// <summary>
+    /// One UI thread with a message loop for the whole test run; forms are created and touched on it.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Lazy<Control> marshal = new Lazy<Control>(Start);
+
+        static Control Start()
+        {
+            Control control = null;
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            return control;
+        }
+
+        public static T Run<T>(Func<T> func)
+        {
+            return (T)marshal.Value.Invoke(func);
+        }
+
+        public static void Run(Action action)
+        {
+            marshal.Value.Invoke(action);
+        }
+
+        /// <summary>
+        /// Polls the condition on the UI thread until it holds or the time runs out.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                if (Run(condition)) return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+    }
+}
