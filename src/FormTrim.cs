@@ -5,6 +5,18 @@ namespace JalreNex
 {
     public partial class FormTrim : Form
     {
-        public FormTrim(FormOpen formOpen) { }
+        private FormOpen outgoingForm;
+
+        public FormTrim(FormOpen formOpen)
+        {
+            InitializeComponent();
+            outgoingForm = formOpen;
+        }
+
+        private void FormTrim_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // FormOpen hid itself when it opened this window.
+            outgoingForm.Show();
+        }
     }
 }
