@@ -28,6 +28,7 @@ namespace JalreNex
         /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormProtection));
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.textBox69 = new System.Windows.Forms.TextBox();
             this.tbWriteFile = new System.Windows.Forms.TextBox();
@@ -304,6 +305,7 @@ namespace JalreNex
             this.Controls.Add(this.textBox69);
             this.Controls.Add(this.pictureBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormProtection";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Protection";
