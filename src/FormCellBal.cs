@@ -7,7 +7,8 @@
  *   [4] enable: 01 balancing on, 00 off
  *   [5] CB mode from the launch configuration: 01 FullONCB, 00 WithDTCB
  *   [6..10] reserved, 00, sent back as read
- *   [11+3d] device d+1, [12+3d] cells 1-8 (bit 0 = cell 1), [13+3d] cells 9-16, d = 0..N-1
+ *   [11+3d] cells 1-8 (bit 0 = cell 1), [12+3d] cells 9-16, [13+3d] reserved, 00, of device d+1,
+ *   d = 0..N-1
  */
 using System;
 using System.Drawing;
@@ -48,10 +49,6 @@ namespace JalreNex
             outgoingForm = incomingForm;
             data_49703 = outgoingForm.data_n497xx;
             cbSetting = new byte[fixedNo + 3 * data_49703.deviceCount];
-            for (int d = 0; d < data_49703.deviceCount; d++)
-            {
-                cbSetting[fixedNo + 3 * d] = (byte)(d + 1);
-            }
             Form_setupCellPanel();
             tbCBMode.Text = outgoingForm.CBmodeSelect ? "Full ON CB" : "With DT CB";
         }
@@ -102,13 +99,12 @@ namespace JalreNex
             byte[] settings = (byte[])cbSetting.Clone();
             settings[0] = (byte)(outgoingForm.CBmodeSelect ? 0x01 : 0x00);
             int at = fixedNo + 3 * data_49703.selectD;
-            settings[at] = (byte)(data_49703.selectD + 1);
+            settings[at] = 0;
             settings[at + 1] = 0;
-            settings[at + 2] = 0;
             for (int i = 0; i < cbCellSel.Length; i++)
             {
                 if (cbCellSel[i].Checked)
-                    settings[at + 1 + i / 8] |= (byte)(1 << (i % 8));
+                    settings[at + i / 8] |= (byte)(1 << (i % 8));
             }
             if (WriteCB(true, settings))
                 ShowResult("Set OK", true);
@@ -122,8 +118,8 @@ namespace JalreNex
             byte[] settings = (byte[])cbSetting.Clone();
             for (int d = 0; d < data_49703.deviceCount; d++)
             {
+                settings[fixedNo + 3 * d] = 0;
                 settings[fixedNo + 3 * d + 1] = 0;
-                settings[fixedNo + 3 * d + 2] = 0;
             }
             if (WriteCB(false, settings))
                 ShowResult("Reset OK", true);
@@ -196,8 +192,8 @@ namespace JalreNex
         private void ShowSetting(bool CBEnable)
         {
             int at = fixedNo + 3 * data_49703.selectD;
-            CBcell[0] = cbSetting[at + 1];
-            CBcell[1] = cbSetting[at + 2];
+            CBcell[0] = cbSetting[at];
+            CBcell[1] = cbSetting[at + 1];
             for (int i = 0; i < cbCellSel.Length; i++)
             {
                 cbCellSel[i].Checked = (CBcell[i / 8] & (1 << (i % 8))) != 0;
