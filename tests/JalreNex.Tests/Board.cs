@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -80,6 +82,27 @@ namespace JalreNex.Tests
         public static void Run(Action action)
         {
             marshal.Value.Invoke(action);
+        }
+
+        /// <summary>
+        /// Waits for a modal window (a message box or a file dialog, which run their own loop) and
+        /// clicks its button with the given text, after setting the file name box where given.
+        /// </summary>
+        public static void Answer(string button, string fileName = null)
+        {
+            Form dialog = null;
+            Assert.True(WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal)) != null));
+            dialog.Invoke((Action)(() =>
+            {
+                var controls = Descendants(dialog).ToList();
+                if (fileName != null) controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            }));
+        }
+
+        public static IEnumerable<Control> Descendants(Control control)
+        {
+            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(Descendants));
         }
 
         /// <summary>

@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JalreNex.Tests
+{
+    public class FirmwareTests
+    {
+        /// <summary>
+        /// A flat image: data 0x4000..0x1EFFF and at 0x1F000 the CRC-32 the board checks,
+        /// low byte first (or a wrong one).
+        /// </summary>
+        static string Image(bool goodCrc)
+        {
+            var image = new byte[0x1F004];
+            new Random(7).NextBytes(image);
+            uint crc = 0xFFFFFFFF;
+            for (int i = 0x4000; i < 0x1F000; i++)
+            {
+                crc ^= image[i];
+                for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
+            }
+            BitConverter.GetBytes(~crc ^ (goodCrc ? 0u : 1u)).CopyTo(image, 0x1F000);
+            string path = Path.Combine(Path.GetTempPath(), "jalre-image.bin");
+            File.WriteAllBytes(path, image);
+            return path;
+        }
+
+        /// <summary>
+        /// FormLaunching with internalFWudpate set (FormOpen's FW Update button) connects, takes
+        /// the image and opens FWUpdateForm; returns its status box once the update has ended.
+        /// </summary>
+        static string Update(bool goodCrc, out FormLaunching launcher)
+        {
+            var l = launcher = Ui.Run(() => new FormLaunching { internalFWudpate = true });
+            Ui.Run(() =>
+            {
+                l.Show();
+                Chain.Get<ComboBox>(l, "cbComPort").SelectedItem = Board.Port;
+                Chain.Get<Button>(l, "btnConnect").PerformClick();
+            });
+            Ui.Answer("Open", Image(goodCrc));
+            FWUpdateForm update = null;
+            Assert.True(Ui.WaitFor(() => (update = Application.OpenForms.OfType<FWUpdateForm>().FirstOrDefault()) != null));
+            Ui.Run(() => Chain.Get<Button>(update, "btnStartFWUpdate").PerformClick());
+            var status = Chain.Get<TextBoxBase>(update, "tbStatus");
+            Assert.True(Ui.WaitFor(() => status.Text.Contains("CRC OK!") || status.Text.Contains("fail"), 60000), Ui.Run(() => status.Text));
+            return Ui.Run(() => status.Text);
+        }
+
+        [Fact]
+        public void UpdateWritesEveryBlockAndPassesTheBoardsCrcCheck()
+        {
+            using (new Board("--devices 1"))
+            {
+                FormLaunching launcher;
+                Assert.Contains("CRC OK!", Update(true, out launcher));
+                Ui.Answer("OK");
+                Assert.True(Ui.WaitFor(() => launcher.Visible && !ComPortManager.serialPort.IsOpen));
+                Ui.Run(() => launcher.Dispose());
+            }
+        }
+
+        [Fact]
+        public void CrcMismatchIsReported()
+        {
+            using (new Board("--devices 1"))
+            {
+                FormLaunching launcher;
+                string status = Update(false, out launcher);
+                Assert.Contains("CRC mismatch!", status);
+                Ui.Run(() => { foreach (var f in Application.OpenForms.OfType<FWUpdateForm>().ToList()) f.Dispose(); launcher.Dispose(); });
+            }
+        }
+    }
+}
