@@ -589,9 +589,9 @@ namespace JalreNex
             this.lblIsoSW.ForeColor = System.Drawing.Color.Navy;
             this.lblIsoSW.Location = new System.Drawing.Point(12, 17);
             this.lblIsoSW.Name = "lblIsoSW";
-            this.lblIsoSW.Size = new System.Drawing.Size(91, 15);
+            this.lblIsoSW.Size = new System.Drawing.Size(63, 15);
             this.lblIsoSW.TabIndex = 0;
-            this.lblIsoSW.Text = "ISO detection";
+            this.lblIsoSW.Text = "Switching";
             // 
             // comIsoSW
             // 
@@ -613,9 +613,9 @@ namespace JalreNex
             this.lblIsoTime.ForeColor = System.Drawing.Color.Navy;
             this.lblIsoTime.Location = new System.Drawing.Point(12, 53);
             this.lblIsoTime.Name = "lblIsoTime";
-            this.lblIsoTime.Size = new System.Drawing.Size(42, 15);
+            this.lblIsoTime.Size = new System.Drawing.Size(28, 15);
             this.lblIsoTime.TabIndex = 2;
-            this.lblIsoTime.Text = "Timing";
+            this.lblIsoTime.Text = "Time";
             // 
             // comIsoTime
             // 
@@ -623,17 +623,17 @@ namespace JalreNex
             this.comIsoTime.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.comIsoTime.FormattingEnabled = true;
             this.comIsoTime.Items.AddRange(new object[] {
-            "2.048 ms",
-            "1 s",
-            "2 s",
-            "3 s",
-            "4 s",
-            "5 s",
-            "6 s",
-            "7 s",
-            "8 s",
-            "9 s",
-            "10 s"});
+            "2.048ms",
+            "1s",
+            "2s",
+            "3s",
+            "4s",
+            "5s",
+            "6s",
+            "7s",
+            "8s",
+            "9s",
+            "10s"});
             this.comIsoTime.Location = new System.Drawing.Point(150, 50);
             this.comIsoTime.Name = "comIsoTime";
             this.comIsoTime.Size = new System.Drawing.Size(160, 23);
