@@ -11,13 +11,13 @@ namespace JalreNex
     /// bDiaCheckOSC; Form_Diagnostic of the main loop runs the check and then has the main form
     /// re-read the device (bDiaCheckItem).
     ///
-    /// Frame content of 0x0B (the request carries w0..w5 and the type):
-    /// w0 = device (selectD + 1), w1/w2 = cells to check, bit n = cell n + 1 (low byte cells
-    /// 1-8, high byte cells 9-16; 0 for the oscillator check), w3..w5 = 0.
-    /// type 1, disconnection check, 12-byte reply: [4] device, [5] 01 = check done, [6]/[7] =
-    /// disconnected cells in the same bit order as w1/w2, [8..10] = 0.
-    /// type 2, oscillator check, 15-byte reply: [4] device, [5] 01 = check done, [6] OSCH and [7]
-    /// OSCL result (00 = OK, 01 = NG), [8..13] = 0.
+    /// Frame content of 0x0B: the request carries w0..w5 and the type, and the reply starts with
+    /// their echo at [4..10]. w0 = device (selectD + 1), w1..w5 = 0.
+    /// type 2, disconnection check, 15-byte reply: [11]/[12] = disconnected cells, bit n = cell
+    /// n + 1, low byte first; [13] = 0.
+    /// type 1, oscillator check, 12-byte reply: the echo only. The result is the OSCH and OSCL
+    /// abnormality flags of the other-faults register (0x21, bits 12 and 11), read back with 0x03
+    /// right after the check.
     /// </summary>
     public partial class FormDiagnostic : Form
     {
@@ -28,8 +28,8 @@ namespace JalreNex
         public bool bDiaCheckOSC = false;
 
         bool usbErr = false;
-        const byte typeDSCN = 0x01;
-        const byte typeOSC = 0x02;
+        const byte typeDSCN = 0x02;
+        const byte typeOSC = 0x01;
         const int cellNo = 16;
 
         Label[] lblDSCNCell;
@@ -118,19 +118,10 @@ namespace JalreNex
 
         public void checkDSCN()
         {
-            byte[] readData = new byte[12];
+            byte[] readData = new byte[15];
             byte[] dataW = new byte[6];
             int d = data_49703.selectD;
-
-            // Only the cells selected on the main page are checked.
-            int cellMask = 0;
-            for (int i = 0; i < cellNo; i++)
-            {
-                if (data_49703.allDcellSEL[d, i]) cellMask |= 1 << i;
-            }
             dataW[0] = (byte)(d + 1);
-            dataW[1] = (byte)(cellMask & 0xFF);
-            dataW[2] = (byte)((cellMask >> 8) & 0xFF);
 
             bool done = RequestDiagnostic(ref readData, dataW, typeDSCN);
             btnDSCN.BackColor = SystemColors.ButtonFace;
@@ -140,11 +131,12 @@ namespace JalreNex
                 return;
             }
 
-            int openMask = readData[6] | (readData[7] << 8);
+            // Only the cells selected on the main page are judged; the others stay gray.
+            int openMask = readData[11] | (readData[12] << 8);
             string open = "";
             for (int i = 0; i < cellNo; i++)
             {
-                if ((cellMask & (1 << i)) == 0)
+                if (!data_49703.allDcellSEL[d, i])
                     CellStatus(lblDSCNCell[i], Color.LightGray, Color.Black);
                 else if ((openMask & (1 << i)) != 0)
                 {
@@ -159,11 +151,13 @@ namespace JalreNex
 
         public void checkOSC()
         {
-            byte[] readData = new byte[15];
+            byte[] readData = new byte[12];
             byte[] dataW = new byte[6];
-            dataW[0] = (byte)(data_49703.selectD + 1);
+            int d = data_49703.selectD;
+            dataW[0] = (byte)(d + 1);
 
-            bool done = RequestDiagnostic(ref readData, dataW, typeOSC);
+            int stat = 0;
+            bool done = RequestDiagnostic(ref readData, dataW, typeOSC) && ReadOtherSTAT(out stat);
             btnOSC.BackColor = SystemColors.ButtonFace;
             if (!done)
             {
@@ -171,15 +165,45 @@ namespace JalreNex
                 return;
             }
 
-            bool oschNG = readData[6] != 0x00;
-            bool osclNG = readData[7] != 0x00;
+            bool oschNG = (stat & 0x1000) != 0;
+            bool osclNG = (stat & 0x0800) != 0;
             CellStatus(lblOSCH, oschNG ? UiColors.ST_ON_backcolor : Color.Lime, oschNG ? Color.White : Color.Black);
             CellStatus(lblOSCL, osclNG ? UiColors.ST_ON_backcolor : Color.Lime, osclNG ? Color.White : Color.Black);
             lblOSCResult.Text = (oschNG || osclNG) ? "Oscillator abnormal" : "Oscillator OK";
         }
 
         /// <summary>
-        /// Sends one check and returns true when the device reports it done. The main loop holds
+        /// Reads the other-faults register of the selected device with 0x03; the reply carries it
+        /// low byte first at [6], [7].
+        /// </summary>
+        private bool ReadOtherSTAT(out int stat)
+        {
+            byte[] responseBuffer = new byte[9];
+            int errC = 0;
+            stat = 0;
+            do
+            {
+                usbErr = !COMPortComm.RegisterReadReq_03(ref responseBuffer, outgoingForm.timeUSBCom2, data_49703.selectD + 1, data_49703.allDOtherSTATAddr[data_49703.selectD], 1);
+                if (usbErr)
+                {
+                    if (errC > 3)
+                    {
+                        outgoingForm.b_MCUCommErrM = true;
+                        outgoingForm.b_MCUCommErr = outgoingForm.b_MCUCommErrM;
+                        return false;
+                    }
+                    else
+                    {
+                        errC++;
+                    }
+                }
+            } while (usbErr);
+            stat = responseBuffer[6] | (responseBuffer[7] << 8);
+            return true;
+        }
+
+        /// <summary>
+        /// Sends one check and returns true when its reply came back. The main loop holds
         /// its passes while the check runs (b_PauseDiaMode) and drops the next read-all frame
         /// (WaitDiaMode), since the check disturbs the measurement. A transfer is tried five
         /// times, then the MCU error flags are set, as in FormStatus.
@@ -209,7 +233,7 @@ namespace JalreNex
             outgoingForm.b_PauseDiaMode = false;
             outgoingForm.WaitDiaMode = true;
 
-            return !usbErr && readData[5] == 0x01;
+            return !usbErr;
         }
 
         private void CellStatus(Label lbl, Color back, Color fore)
