@@ -28,6 +28,8 @@ namespace JalreNex
         /// </summary>
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormRegMap));
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.lblErrMess = new System.Windows.Forms.Label();
             this.pnl_RWTestMode5C5D = new System.Windows.Forms.Panel();
             this.lblTM6162 = new System.Windows.Forms.Label();
@@ -60,21 +62,32 @@ namespace JalreNex
             this.tbCurrentDevice = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.lblTitle = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegMap)).BeginInit();
             this.pnl_RWTestMode5C5D.SuspendLayout();
             this.pnl_RWTestMode.SuspendLayout();
             this.pnlRegWrite.SuspendLayout();
             this.SuspendLayout();
             // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BackColor = System.Drawing.Color.White;
+            this.pictureBox1.Image = global::JalreNex.Properties.Resources.n4;
+            this.pictureBox1.Location = new System.Drawing.Point(1, 0);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(544, 21);
+            this.pictureBox1.TabIndex = 0;
+            this.pictureBox1.TabStop = false;
+            // 
             // lblErrMess
             // 
             this.lblErrMess.BackColor = System.Drawing.Color.Red;
             this.lblErrMess.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold);
             this.lblErrMess.ForeColor = System.Drawing.Color.White;
-            this.lblErrMess.Location = new System.Drawing.Point(15, 200);
+            this.lblErrMess.Location = new System.Drawing.Point(15, 222);
             this.lblErrMess.Name = "lblErrMess";
             this.lblErrMess.Size = new System.Drawing.Size(260, 55);
-            this.lblErrMess.TabIndex = 0;
+            this.lblErrMess.TabIndex = 1;
             this.lblErrMess.Text = "MCU Communication Error ! \r\nData are not updating !";
             this.lblErrMess.Visible = false;
             // 
@@ -87,10 +100,10 @@ namespace JalreNex
             this.pnl_RWTestMode5C5D.Controls.Add(this.lbl62);
             this.pnl_RWTestMode5C5D.Controls.Add(this.tb62);
             this.pnl_RWTestMode5C5D.Controls.Add(this.btnTMWrite6162);
-            this.pnl_RWTestMode5C5D.Location = new System.Drawing.Point(300, 385);
+            this.pnl_RWTestMode5C5D.Location = new System.Drawing.Point(300, 407);
             this.pnl_RWTestMode5C5D.Name = "pnl_RWTestMode5C5D";
             this.pnl_RWTestMode5C5D.Size = new System.Drawing.Size(235, 110);
-            this.pnl_RWTestMode5C5D.TabIndex = 1;
+            this.pnl_RWTestMode5C5D.TabIndex = 2;
             this.pnl_RWTestMode5C5D.Visible = false;
             // 
             // lblTM6162
@@ -100,7 +113,7 @@ namespace JalreNex
             this.lblTM6162.ForeColor = System.Drawing.Color.Maroon;
             this.lblTM6162.Location = new System.Drawing.Point(5, 5);
             this.lblTM6162.Name = "lblTM6162";
-            this.lblTM6162.TabIndex = 2;
+            this.lblTM6162.TabIndex = 3;
             this.lblTM6162.Text = "Register 0x61 / 0x62 Write";
             // 
             // lbl61
@@ -109,7 +122,7 @@ namespace JalreNex
             this.lbl61.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbl61.Location = new System.Drawing.Point(5, 33);
             this.lbl61.Name = "lbl61";
-            this.lbl61.TabIndex = 3;
+            this.lbl61.TabIndex = 4;
             this.lbl61.Text = "0x61 (Hex) : 0x";
             // 
             // tb61
@@ -119,7 +132,7 @@ namespace JalreNex
             this.tb61.MaxLength = 4;
             this.tb61.Name = "tb61";
             this.tb61.Size = new System.Drawing.Size(50, 21);
-            this.tb61.TabIndex = 4;
+            this.tb61.TabIndex = 5;
             this.tb61.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb61.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
             this.tb61.Validated += new System.EventHandler(this.tbWriteByte_Validated);
@@ -130,7 +143,7 @@ namespace JalreNex
             this.lbl62.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbl62.Location = new System.Drawing.Point(5, 58);
             this.lbl62.Name = "lbl62";
-            this.lbl62.TabIndex = 5;
+            this.lbl62.TabIndex = 6;
             this.lbl62.Text = "0x62 (Hex) : 0x";
             // 
             // tb62
@@ -140,7 +153,7 @@ namespace JalreNex
             this.tb62.MaxLength = 4;
             this.tb62.Name = "tb62";
             this.tb62.Size = new System.Drawing.Size(50, 21);
-            this.tb62.TabIndex = 6;
+            this.tb62.TabIndex = 7;
             this.tb62.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tb62.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
             this.tb62.Validated += new System.EventHandler(this.tbWriteByte_Validated);
@@ -152,7 +165,7 @@ namespace JalreNex
             this.btnTMWrite6162.Location = new System.Drawing.Point(150, 80);
             this.btnTMWrite6162.Name = "btnTMWrite6162";
             this.btnTMWrite6162.Size = new System.Drawing.Size(75, 25);
-            this.btnTMWrite6162.TabIndex = 7;
+            this.btnTMWrite6162.TabIndex = 8;
             this.btnTMWrite6162.Text = "Write";
             this.btnTMWrite6162.UseVisualStyleBackColor = false;
             this.btnTMWrite6162.Click += new System.EventHandler(this.btnTMWrite6162_Click);
@@ -169,10 +182,10 @@ namespace JalreNex
             this.pnl_RWTestMode.Controls.Add(this.tbTMWriteByte);
             this.pnl_RWTestMode.Controls.Add(this.btnTMRead);
             this.pnl_RWTestMode.Controls.Add(this.btnTMWrite);
-            this.pnl_RWTestMode.Location = new System.Drawing.Point(300, 215);
+            this.pnl_RWTestMode.Location = new System.Drawing.Point(300, 237);
             this.pnl_RWTestMode.Name = "pnl_RWTestMode";
             this.pnl_RWTestMode.Size = new System.Drawing.Size(235, 160);
-            this.pnl_RWTestMode.TabIndex = 8;
+            this.pnl_RWTestMode.TabIndex = 9;
             this.pnl_RWTestMode.Visible = false;
             // 
             // lblTMTitle
@@ -182,7 +195,7 @@ namespace JalreNex
             this.lblTMTitle.ForeColor = System.Drawing.Color.Maroon;
             this.lblTMTitle.Location = new System.Drawing.Point(5, 5);
             this.lblTMTitle.Name = "lblTMTitle";
-            this.lblTMTitle.TabIndex = 9;
+            this.lblTMTitle.TabIndex = 10;
             this.lblTMTitle.Text = "Register R/W\r\n(0x5C~0x7F)";
             // 
             // lblTMRegAdd
@@ -191,7 +204,7 @@ namespace JalreNex
             this.lblTMRegAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTMRegAdd.Location = new System.Drawing.Point(5, 48);
             this.lblTMRegAdd.Name = "lblTMRegAdd";
-            this.lblTMRegAdd.TabIndex = 10;
+            this.lblTMRegAdd.TabIndex = 11;
             this.lblTMRegAdd.Text = "Address (Hex) : 0x";
             // 
             // tbTMRegAdd
@@ -201,7 +214,7 @@ namespace JalreNex
             this.tbTMRegAdd.MaxLength = 2;
             this.tbTMRegAdd.Name = "tbTMRegAdd";
             this.tbTMRegAdd.Size = new System.Drawing.Size(30, 21);
-            this.tbTMRegAdd.TabIndex = 11;
+            this.tbTMRegAdd.TabIndex = 12;
             this.tbTMRegAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tbTMRegAdd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbTMRegAdd_KeyDown);
             this.tbTMRegAdd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
@@ -213,7 +226,7 @@ namespace JalreNex
             this.btnTMAddUp.Location = new System.Drawing.Point(158, 44);
             this.btnTMAddUp.Name = "btnTMAddUp";
             this.btnTMAddUp.Size = new System.Drawing.Size(32, 23);
-            this.btnTMAddUp.TabIndex = 12;
+            this.btnTMAddUp.TabIndex = 13;
             this.btnTMAddUp.Text = "+";
             this.btnTMAddUp.UseVisualStyleBackColor = true;
             this.btnTMAddUp.Click += new System.EventHandler(this.btnTMAddUp_Click);
@@ -224,7 +237,7 @@ namespace JalreNex
             this.btnTMAddDown.Location = new System.Drawing.Point(194, 44);
             this.btnTMAddDown.Name = "btnTMAddDown";
             this.btnTMAddDown.Size = new System.Drawing.Size(32, 23);
-            this.btnTMAddDown.TabIndex = 13;
+            this.btnTMAddDown.TabIndex = 14;
             this.btnTMAddDown.Text = "-";
             this.btnTMAddDown.UseVisualStyleBackColor = true;
             this.btnTMAddDown.Click += new System.EventHandler(this.btnTMAddDown_Click);
@@ -235,7 +248,7 @@ namespace JalreNex
             this.lblTMWriteByte.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTMWriteByte.Location = new System.Drawing.Point(5, 78);
             this.lblTMWriteByte.Name = "lblTMWriteByte";
-            this.lblTMWriteByte.TabIndex = 14;
+            this.lblTMWriteByte.TabIndex = 15;
             this.lblTMWriteByte.Text = "Data (Hex) : 0x";
             // 
             // tbTMWriteByte
@@ -245,7 +258,7 @@ namespace JalreNex
             this.tbTMWriteByte.MaxLength = 4;
             this.tbTMWriteByte.Name = "tbTMWriteByte";
             this.tbTMWriteByte.Size = new System.Drawing.Size(50, 21);
-            this.tbTMWriteByte.TabIndex = 15;
+            this.tbTMWriteByte.TabIndex = 16;
             this.tbTMWriteByte.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tbTMWriteByte.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
             this.tbTMWriteByte.Validated += new System.EventHandler(this.tbWriteByte_Validated);
@@ -257,7 +270,7 @@ namespace JalreNex
             this.btnTMRead.Location = new System.Drawing.Point(69, 125);
             this.btnTMRead.Name = "btnTMRead";
             this.btnTMRead.Size = new System.Drawing.Size(75, 25);
-            this.btnTMRead.TabIndex = 16;
+            this.btnTMRead.TabIndex = 17;
             this.btnTMRead.Text = "Read";
             this.btnTMRead.UseVisualStyleBackColor = false;
             this.btnTMRead.Click += new System.EventHandler(this.btnTMRead_Click);
@@ -269,7 +282,7 @@ namespace JalreNex
             this.btnTMWrite.Location = new System.Drawing.Point(150, 125);
             this.btnTMWrite.Name = "btnTMWrite";
             this.btnTMWrite.Size = new System.Drawing.Size(75, 25);
-            this.btnTMWrite.TabIndex = 17;
+            this.btnTMWrite.TabIndex = 18;
             this.btnTMWrite.Text = "Write";
             this.btnTMWrite.UseVisualStyleBackColor = false;
             this.btnTMWrite.Click += new System.EventHandler(this.btnTMWrite_Click);
@@ -286,10 +299,10 @@ namespace JalreNex
             this.pnlRegWrite.Controls.Add(this.tbWriteByte);
             this.pnlRegWrite.Controls.Add(this.pnlBitBtn);
             this.pnlRegWrite.Controls.Add(this.btnWrite);
-            this.pnlRegWrite.Location = new System.Drawing.Point(300, 35);
+            this.pnlRegWrite.Location = new System.Drawing.Point(300, 57);
             this.pnlRegWrite.Name = "pnlRegWrite";
             this.pnlRegWrite.Size = new System.Drawing.Size(235, 170);
-            this.pnlRegWrite.TabIndex = 18;
+            this.pnlRegWrite.TabIndex = 19;
             // 
             // lblRegWrite
             // 
@@ -298,7 +311,7 @@ namespace JalreNex
             this.lblRegWrite.ForeColor = System.Drawing.Color.Maroon;
             this.lblRegWrite.Location = new System.Drawing.Point(5, 5);
             this.lblRegWrite.Name = "lblRegWrite";
-            this.lblRegWrite.TabIndex = 19;
+            this.lblRegWrite.TabIndex = 20;
             this.lblRegWrite.Text = "Register Write";
             // 
             // lblRegAdd
@@ -307,7 +320,7 @@ namespace JalreNex
             this.lblRegAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblRegAdd.Location = new System.Drawing.Point(5, 33);
             this.lblRegAdd.Name = "lblRegAdd";
-            this.lblRegAdd.TabIndex = 20;
+            this.lblRegAdd.TabIndex = 21;
             this.lblRegAdd.Text = "Address (Hex) : 0x";
             // 
             // tbRegAdd
@@ -317,7 +330,7 @@ namespace JalreNex
             this.tbRegAdd.MaxLength = 2;
             this.tbRegAdd.Name = "tbRegAdd";
             this.tbRegAdd.Size = new System.Drawing.Size(30, 21);
-            this.tbRegAdd.TabIndex = 21;
+            this.tbRegAdd.TabIndex = 22;
             this.tbRegAdd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tbRegAdd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbRegAdd_KeyDown);
             this.tbRegAdd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
@@ -329,7 +342,7 @@ namespace JalreNex
             this.btnAddUp.Location = new System.Drawing.Point(158, 29);
             this.btnAddUp.Name = "btnAddUp";
             this.btnAddUp.Size = new System.Drawing.Size(32, 23);
-            this.btnAddUp.TabIndex = 22;
+            this.btnAddUp.TabIndex = 23;
             this.btnAddUp.Text = "+";
             this.btnAddUp.UseVisualStyleBackColor = true;
             this.btnAddUp.Click += new System.EventHandler(this.btnAddUp_Click);
@@ -340,7 +353,7 @@ namespace JalreNex
             this.btnAddDown.Location = new System.Drawing.Point(194, 29);
             this.btnAddDown.Name = "btnAddDown";
             this.btnAddDown.Size = new System.Drawing.Size(32, 23);
-            this.btnAddDown.TabIndex = 23;
+            this.btnAddDown.TabIndex = 24;
             this.btnAddDown.Text = "-";
             this.btnAddDown.UseVisualStyleBackColor = true;
             this.btnAddDown.Click += new System.EventHandler(this.btnAddDown_Click);
@@ -351,7 +364,7 @@ namespace JalreNex
             this.lblWriteByte.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblWriteByte.Location = new System.Drawing.Point(5, 63);
             this.lblWriteByte.Name = "lblWriteByte";
-            this.lblWriteByte.TabIndex = 24;
+            this.lblWriteByte.TabIndex = 25;
             this.lblWriteByte.Text = "Data (Hex) : 0x";
             // 
             // tbWriteByte
@@ -361,7 +374,7 @@ namespace JalreNex
             this.tbWriteByte.MaxLength = 4;
             this.tbWriteByte.Name = "tbWriteByte";
             this.tbWriteByte.Size = new System.Drawing.Size(50, 21);
-            this.tbWriteByte.TabIndex = 25;
+            this.tbWriteByte.TabIndex = 26;
             this.tbWriteByte.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.tbWriteByte.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbHex_KeyPress);
             this.tbWriteByte.TextChanged += new System.EventHandler(this.tbWriteByte_TextChanged);
@@ -372,7 +385,7 @@ namespace JalreNex
             this.pnlBitBtn.Location = new System.Drawing.Point(5, 90);
             this.pnlBitBtn.Name = "pnlBitBtn";
             this.pnlBitBtn.Size = new System.Drawing.Size(216, 43);
-            this.pnlBitBtn.TabIndex = 26;
+            this.pnlBitBtn.TabIndex = 27;
             // 
             // btnWrite
             // 
@@ -381,7 +394,7 @@ namespace JalreNex
             this.btnWrite.Location = new System.Drawing.Point(150, 139);
             this.btnWrite.Name = "btnWrite";
             this.btnWrite.Size = new System.Drawing.Size(75, 25);
-            this.btnWrite.TabIndex = 27;
+            this.btnWrite.TabIndex = 28;
             this.btnWrite.Text = "Write";
             this.btnWrite.UseVisualStyleBackColor = false;
             this.btnWrite.Click += new System.EventHandler(this.btnWrite_Click);
@@ -393,7 +406,7 @@ namespace JalreNex
             this.dgvRegMap.AllowUserToResizeRows = false;
             this.dgvRegMap.BackgroundColor = System.Drawing.SystemColors.Control;
             this.dgvRegMap.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvRegMap.Location = new System.Drawing.Point(10, 35);
+            this.dgvRegMap.Location = new System.Drawing.Point(10, 57);
             this.dgvRegMap.MultiSelect = false;
             this.dgvRegMap.Name = "dgvRegMap";
             this.dgvRegMap.ReadOnly = true;
@@ -401,7 +414,7 @@ namespace JalreNex
             this.dgvRegMap.RowTemplate.Height = 20;
             this.dgvRegMap.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRegMap.Size = new System.Drawing.Size(280, 475);
-            this.dgvRegMap.TabIndex = 28;
+            this.dgvRegMap.TabIndex = 29;
             this.dgvRegMap.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegMap_CellClick);
             // 
             // tbCurrentDevice
@@ -410,11 +423,11 @@ namespace JalreNex
             this.tbCurrentDevice.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbCurrentDevice.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tbCurrentDevice.ForeColor = System.Drawing.Color.GreenYellow;
-            this.tbCurrentDevice.Location = new System.Drawing.Point(455, 8);
+            this.tbCurrentDevice.Location = new System.Drawing.Point(455, 30);
             this.tbCurrentDevice.Name = "tbCurrentDevice";
             this.tbCurrentDevice.ReadOnly = true;
             this.tbCurrentDevice.Size = new System.Drawing.Size(80, 21);
-            this.tbCurrentDevice.TabIndex = 29;
+            this.tbCurrentDevice.TabIndex = 30;
             this.tbCurrentDevice.TabStop = false;
             this.tbCurrentDevice.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -423,9 +436,9 @@ namespace JalreNex
             this.label10.AutoSize = true;
             this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label10.ForeColor = System.Drawing.Color.Black;
-            this.label10.Location = new System.Drawing.Point(352, 11);
+            this.label10.Location = new System.Drawing.Point(352, 33);
             this.label10.Name = "label10";
-            this.label10.TabIndex = 30;
+            this.label10.TabIndex = 31;
             this.label10.Text = "Current Device :";
             // 
             // lblTitle
@@ -433,9 +446,9 @@ namespace JalreNex
             this.lblTitle.AutoSize = true;
             this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.Maroon;
-            this.lblTitle.Location = new System.Drawing.Point(10, 9);
+            this.lblTitle.Location = new System.Drawing.Point(10, 31);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.TabIndex = 31;
+            this.lblTitle.TabIndex = 32;
             this.lblTitle.Text = "Register Map";
             // 
             // FormRegMap
@@ -443,7 +456,7 @@ namespace JalreNex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Gainsboro;
-            this.ClientSize = new System.Drawing.Size(545, 520);
+            this.ClientSize = new System.Drawing.Size(545, 542);
             this.Controls.Add(this.lblErrMess);
             this.Controls.Add(this.pnl_RWTestMode5C5D);
             this.Controls.Add(this.pnl_RWTestMode);
@@ -452,11 +465,14 @@ namespace JalreNex
             this.Controls.Add(this.tbCurrentDevice);
             this.Controls.Add(this.label10);
             this.Controls.Add(this.lblTitle);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Controls.Add(this.pictureBox1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FormRegMap";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Register Map";
             this.Load += new System.EventHandler(this.FormRegMap_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegMap)).EndInit();
             this.pnl_RWTestMode5C5D.ResumeLayout(false);
             this.pnl_RWTestMode5C5D.PerformLayout();
@@ -471,6 +487,7 @@ namespace JalreNex
 
         #endregion
 
+        private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label lblErrMess;
         public System.Windows.Forms.Panel pnl_RWTestMode5C5D;
         private System.Windows.Forms.Label lblTM6162;
