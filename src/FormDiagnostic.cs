@@ -22,7 +22,7 @@ namespace JalreNex
     public partial class FormDiagnostic : Form
     {
         MainForm outgoingForm;
-        public DevRegMap.RegMap_49703 data_49703;
+        DevRegMap.RegMap_49703 data_49703;
 
         public bool bDiaCheckDSCN = false;
         public bool bDiaCheckOSC = false;

@@ -17,7 +17,7 @@ namespace JalreNex
     public partial class FormRegMap : Form
     {
         MainForm outgoingForm;
-        public DevRegMap.RegMap_49703 data_49703;
+        DevRegMap.RegMap_49703 data_49703;
 
         public bool bSetWR = false;
         public bool bRegAddInc = false;
@@ -30,7 +30,7 @@ namespace JalreNex
         public bool bUpdateBitButton = false;
 
         bool usbErr = false;
-        public int bitCount = 16;
+        int bitCount = 16;
 
         /// <summary>
         /// Button k (1..16) shows bit 16 - k, so b15 is the first button.
