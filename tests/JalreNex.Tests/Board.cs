@@ -17,9 +17,9 @@ namespace JalreNex.Tests
     /// </summary>
     public sealed class Board : IDisposable
     {
-        public const string Port = "/dev/ttyUSB8";
+        public static readonly string Port = Environment.GetEnvironmentVariable("JALRE_TEST_PORT") ?? "/dev/ttyUSB8";
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        public static readonly string Log = Path.Combine(Path.GetTempPath(), "jalre-device-ttyUSB8", "device.log");
+        public static readonly string Log = Path.Combine(Path.GetTempPath(), "jalre-device-" + Path.GetFileName(Port), "device.log");
 
         public Board(string options)
         {

@@ -58,8 +58,14 @@ namespace JalreNex.Tests
         /// </summary>
         public void Select(int device)
         {
-            Ui.Run(() => Get<Panel>(Main, "panelContainer").Controls.OfType<Button>().First(b => (int)b.Tag == device).PerformClick());
-            Assert.True(Ui.WaitFor(() => Main.data_n497xx.selectD == device && Get<Panel>(Main, "panelContainer").Enabled));
+            var panel = Get<Panel>(Main, "panelContainer");
+            var button = Ui.Run(() => panel.Controls.OfType<Button>().First(b => (int)b.Tag == device));
+            // A click while the window is busy (buttons disabled) is lost, so it is repeated.
+            Assert.True(Ui.WaitFor(() =>
+            {
+                if (Get<int>(Main, "_requestedDevice") != device && button.CanSelect) button.PerformClick();
+                return Main.data_n497xx.selectD == device && panel.Enabled;
+            }), "selectD " + Main.data_n497xx.selectD);
         }
     }
 
