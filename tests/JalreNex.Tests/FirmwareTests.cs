@@ -29,15 +29,17 @@ namespace JalreNex.Tests
         }
 
         /// <summary>
-        /// FormLaunching with internalFWudpate set (FormOpen's FW Update button) connects, takes
-        /// the image and opens FWUpdateForm; returns its status box once the update has ended.
+        /// FormOpen's FW Update button opens FormLaunching, which connects, takes the image and
+        /// opens FWUpdateForm; returns its status box once the update has ended.
         /// </summary>
         static string Update(bool goodCrc, out FormLaunching launcher)
         {
-            var l = launcher = Ui.Run(() => new FormLaunching { internalFWudpate = true });
+            var open = Ui.Run(() => { var f = new FormOpen(); f.Show(); return f; });
+            Ui.Run(() => Chain.Get<Button>(open, "btnFWupdate").PerformClick());
+            var l = launcher = Ui.Run(() => Application.OpenForms.OfType<FormLaunching>().Last());
             Ui.Run(() =>
             {
-                l.Show();
+                open.Dispose();
                 Chain.Get<ComboBox>(l, "cbComPort").SelectedItem = Board.Port;
                 Chain.Get<Button>(l, "btnConnect").PerformClick();
             });
