@@ -27,7 +27,7 @@
  *                   device w0 (low byte first) and 00 (15 bytes; else 12)
  *   0x0D reset      52 0D 01 00 01 CRC: registers to their reset values, fast log and test mode off
  *   0x0E test mode  52 0E 01 00 01 CRC; continuous R/W: the request echoed with the read data in
- *                   dL/dH, each step followed by its Tstep in ms (FormContRW:1034-1050)
+ *                   dL/dH, each step followed by its Tstep (x 0.1 ms; FormContRW:1034-1050)
  *   0x0F version    52 0F 08 00 major minor 00 x6 CRC
  *   0x10 loader     52 10 02 00 00 00 CRC from the application (CRC location erased, loader entered),
  *                   55 AA in the loader; 0x12 erase, 0x13 256-byte block, 0x14 image CRC: 52 cmd 02 00
@@ -103,6 +103,13 @@ namespace JalreNex.DeviceStandIn
                 regs[a][0x01] = 0x0004;   // active
                 regs[a][map703.allDcellSELAddr[a - 1]] = 0xFFFF;
                 regs[a][map703.allDTmoniSELAddr[a - 1]] = 0xFFFF;
+            }
+            // Register presets, e.g. faults or flags the board holds at power-up: reg.A.RR=VVVV.
+            foreach (string key in settings.Keys)
+            {
+                string[] k = key.Split('.');
+                if (k.Length == 3 && k[0] == "reg" && Exists(int.Parse(k[1])))
+                    regs[int.Parse(k[1])][Convert.ToInt32(k[2], 16)] = Convert.ToUInt16(settings.Text(key), 16);
             }
             testMode = false;
             logging = false;
@@ -206,10 +213,25 @@ namespace JalreNex.DeviceStandIn
             if (reg >= m.vdac1adr && reg < m.vdac1adr + 8) return Code(settings.Numbers("vdac", 8)[reg - m.vdac1adr], 5.5, 16);
             if (reg == m.vbatp917) return Code16(settings.Number("vbat"), 5.5);
             if (reg == m.vbatn917) return Code16(settings.Number("vbatn"), 5.5);
+            if (reg == m.gpio917 + 9) return Code16(IsoMonitor(a), 5.5);
             if (reg >= m.gpio917 && reg < m.gpio917 + 12) return Code16(settings.Numbers("gpio917", 12)[reg - m.gpio917], 5.5);
             if (reg == m.fifocpAdr) return CurrentCode(a, 1, t);
             if (reg == m.fifocsAdr) return CurrentCode(a, 2, t);
             return regs[a][reg];
+        }
+
+        // Vmoni (GPIO 9): the pack, as the program reckons it from the VBAT and VDD18 pins
+        // (MainForm.V_calculation mode 0, range 0), across riso_p (chassis to pack +) over riso_n
+        // (chassis to pack -) with the 247 k + 4.08 M monitor divider beside it; GPIO 12 driven high
+        // (0x9C bits 2 and 1) puts 4.08 M beside riso_p (MainForm.Iso_Calc). Vmoni is the tap.
+        private double IsoMonitor(int a)
+        {
+            const double R1 = 247000, R2 = 4.08e6, R3 = 4.08e6;
+            double vdd18 = settings.Numbers("gpio917", 12)[3];
+            double pack = (settings.Number("vbat") - vdd18) * (148000 + 4.08e6) / 148000 + vdd18;
+            double rp = settings.Number("riso_p"), rn = 1 / (1 / settings.Number("riso_n") + 1 / (R1 + R2));
+            if ((regs[a][0x9C] & 0x06) == 0x06) rp = 1 / (1 / rp + 1 / R3);
+            return pack * rn / (rp + rn) * R1 / (R1 + R2);
         }
 
         // Offset binary over +-L, L set by register 94: bits 15:14 for Current1, 13:12 for Current2.
@@ -226,8 +248,11 @@ namespace JalreNex.DeviceStandIn
             if (type[a] == Type703)
             {
                 int d = a - 1;
-                // Fault and flag registers clear the bits written as 1.
-                if (reg == map703.allDOtherSTATAddr[d] || reg == map703.allDBiasSTATAddr[d] || reg == map703.allDCommSTATAddr[d]
+                // Fault and flag registers clear the bits written as 1; of the other faults only bits 13
+                // (WDT) and 3, which FormStatus.RegW_tabF writes as 0 unless clearing them.
+                if (reg == map703.allDOtherSTATAddr[d])
+                    regs[a][reg] &= (ushort)~(value & 0x2008);
+                else if (reg == map703.allDBiasSTATAddr[d] || reg == map703.allDCommSTATAddr[d]
                     || reg == map703.allDOVFlagAddr[d] || reg == map703.allDUVFlagAddr[d]
                     || reg == map703.allDOTFlagAddr[d] || reg == map703.allDUTFlagAddr[d])
                     regs[a][reg] &= (ushort)~value;
@@ -416,10 +441,13 @@ namespace JalreNex.DeviceStandIn
             {
                 bool is917 = type[a] == Type917;
                 samples = reg == 238 ? cnt / 2 : cnt;
+                // Samples are CCtime apart (MainForm.formCCG): register 93 bits 15:14 pick it for
+                // 199 and 238, bits 8 and 7 for the others.
+                int sel = reg == 199 || reg == 238 ? regs[a][93] >> 14 & 3 : (regs[a][93] >> 8 & 1) << 1 | (regs[a][93] >> 7 & 1);
+                double step = new[] { 0.0001, 0.00085, 0.01285, 0.10245 }[sel];
                 for (int i = 0; i < samples; i++, ccIndex++)
                 {
-                    // Each sample steps the ripple on by 0.1 s, so one burst shows it as a wave.
-                    double ts = ccIndex * 0.1;
+                    double ts = ccIndex * step;
                     if (reg == 238)
                     {
                         Put(p, 4 + 4 * i, is917 ? CurrentCode(a, 1, ts) : (ushort)0);
@@ -518,7 +546,7 @@ namespace JalreNex.DeviceStandIn
                     if (q[at] == 0x01) Put(r, at + 2, Read(a, reg, Now));
                     else Write(a, reg, (ushort)(q[at + 2] | q[at + 3] << 8));
                 }
-                Thread.Sleep(q[at + 4] | q[at + 5] << 8);
+                Thread.Sleep(TimeSpan.FromTicks((q[at + 4] | q[at + 5] << 8) * 1000L));   // Tstep in 0.1 ms
             }
             byte[] body = new byte[r.Length - 1];
             Array.Copy(r, body, body.Length);
