@@ -1,0 +1,217 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JalreNex.Tests
+{
+    /// <summary>
+    /// The tool windows of the 49703 page, opened with MainForm's buttons and run by its loop.
+    /// </summary>
+    [Collection("Chain")]
+    public class ToolWindowTests
+    {
+        readonly Chain chain;
+
+        public ToolWindowTests(Chain chain)
+        {
+            this.chain = chain;
+        }
+
+        /// <summary>
+        /// Waits for a result from the board. A tool window's request (run on the UI thread) can
+        /// meet the loop's own on the port; the one whose reply is taken then waits out the
+        /// 20 s receive limit of COMPortComm.commuPort before it retries.
+        /// </summary>
+        static bool Answered(Func<bool> condition)
+        {
+            return Ui.WaitFor(condition, 45000);
+        }
+
+        T Open<T>(string button) where T : Form
+        {
+            Ui.Run(() => Chain.Get<Button>(chain.Main, button).PerformClick());
+            T form = null;
+            Assert.True(Answered(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault()) != null));
+            return form;
+        }
+
+        static void Click(Form form, string button)
+        {
+            Ui.Run(() => Chain.Get<Button>(form, button).PerformClick());
+        }
+
+        static string Text(Form form, string control)
+        {
+            return Ui.Run(() => Chain.Get<Control>(form, control).Text);
+        }
+
+        /// <summary>
+        /// Types a register address and Return in the register map's write panel.
+        /// </summary>
+        static void MapAddress(FormRegMap map, string reg)
+        {
+            Ui.Run(() =>
+            {
+                var box = Chain.Get<TextBox>(map, "tbRegAdd");
+                box.Text = reg;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            });
+        }
+
+        int Reg(int reg)
+        {
+            var cache = chain.Main.data_n497xx.allDeviceREG;
+            return cache[0, reg, 0] << 8 | cache[0, reg, 1];
+        }
+
+        static int LogLines(string request)
+        {
+            using (var reader = new StreamReader(new FileStream(Board.Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd().Split('\n').Count(l => l.Contains(" " + request));
+        }
+
+        [Fact]
+        public void RegisterMapWriteIsReadBack()
+        {
+            chain.Select(0);
+            var map = Open<FormRegMap>("btnRegMap");
+            MapAddress(map, "0F");
+            // Button k shows bit 16 - k.
+            var bit12 = Chain.Get<Button[]>(map, "btnBit")[3];
+            Ui.Run(() => bit12.PerformClick());
+            Assert.Equal("1000", Text(map, "tbWriteByte"));
+            Click(map, "btnWrite");
+            var table = Chain.Get<DataGridView>(map, "dgvRegMap");
+            Assert.True(Answered(() => Reg(0x0F) == 0x1000 && (string)table[1, 0x0F].Value == "1000"));
+            Ui.Run(() => bit12.PerformClick());
+            Click(map, "btnWrite");
+            Assert.True(Answered(() => Reg(0x0F) == 0 && (string)table[1, 0x0F].Value == "0000"));
+            Click(chain.Main, "btnRegMap");
+            Assert.True(Answered(() => map.IsDisposed));
+        }
+
+        [Fact]
+        public void StatusWindowClearsTheLatchedOVFlags()
+        {
+            chain.Select(0);
+            // The clear buttons follow the latch enables of register 0x0F, set from the register map.
+            var map = Open<FormRegMap>("btnRegMap");
+            MapAddress(map, "0F");
+            Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "1000");
+            Click(map, "btnWrite");
+            Assert.True(Answered(() => Reg(0x0F) == 0x1000));
+            var status = Open<FormStatus>("btnStatus");
+            Assert.True(Answered(() => Chain.Get<CheckBox>(status, "cbOVLF").Checked && status.btnOV.Enabled && !status.btnUV.Enabled));
+            int clears = LogLines("A1-02-04-00-01-26-FF-FF");
+            Ui.Run(() => status.btnOV.PerformClick());
+            Assert.True(Answered(() => LogLines("A1-02-04-00-01-26-FF-FF") == clears + 1));
+            Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "0000");
+            Click(map, "btnWrite");
+            Assert.True(Answered(() => Reg(0x0F) == 0 && !status.btnOV.Enabled));
+            Click(chain.Main, "btnStatus");
+            Click(chain.Main, "btnRegMap");
+            Assert.True(Answered(() => status.IsDisposed && map.IsDisposed));
+        }
+
+        [Fact]
+        public void ProtectionWriteIsReadBack()
+        {
+            var prot = Open<FormProtection>("btnProtection");
+            Assert.True(Answered(() => Text(prot, "lblResult") == "Read OK"));
+            string[] boxes = { "v2HOV", "v8HUV", "t1HOTD1", "t7HUTD1" };
+            string[] values = { "4.150", "2.650", "55.0", "-15.0" };
+            Ui.Run(() =>
+            {
+                for (int i = 0; i < 4; i++) Chain.Get<TextBox>(prot, boxes[i]).Text = values[i];
+                Chain.Get<Button>(prot, "btnWrite").PerformClick();
+            });
+            Assert.True(Answered(() => Text(prot, "lblResult") == "Write OK"));
+            Ui.Run(() =>
+            {
+                foreach (var box in boxes) Chain.Get<TextBox>(prot, box).Text = "";
+                Chain.Get<Label>(prot, "lblResult").Text = "";
+                Chain.Get<Button>(prot, "btnRead").PerformClick();
+            });
+            Assert.True(Answered(() => Text(prot, "lblResult") == "Read OK"));
+            Assert.Equal(values, boxes.Select(b => Text(prot, b)).ToArray());
+            Click(chain.Main, "btnProtection");
+            Assert.True(Answered(() => prot.IsDisposed));
+        }
+
+        [Fact]
+        public void CellBalancingSetIsReadBackAndResetClearsIt()
+        {
+            chain.Select(0);
+            Ui.Run(() => chain.Main.rbDemo.Checked = true);
+            var cb = Open<FormCellBal>("btnCellBal");
+            var cells = Chain.Get<CheckBox[]>(cb, "cbCellSel");
+            int sel = chain.Main.data_n497xx.allDCBSELAddr[0];
+            Assert.True(Answered(() => Text(cb, "lblResult") == "Read OK"));
+            Ui.Run(() => { cells[0].Checked = cells[2].Checked = true; });
+            Click(cb, "btnSetCB");
+            // The device's CB select register, as the loop reads it back.
+            Assert.True(Answered(() => Text(cb, "lblResult") == "Set OK" && Reg(sel) == 0x0005));
+            Ui.Run(() => { cells[0].Checked = cells[2].Checked = false; Chain.Get<Button>(cb, "btnReadCB").PerformClick(); });
+            Assert.True(Answered(() => Text(cb, "lblResult") == "Read OK" && cells[0].Checked && cells[2].Checked && !cells[1].Checked && Text(cb, "tbCBState") == "ON"));
+            Click(cb, "btnResetCB");
+            Assert.True(Answered(() => Text(cb, "lblResult") == "Reset OK" && Reg(sel) == 0 && !cells[0].Checked && Text(cb, "tbCBState") == "OFF"));
+            Click(chain.Main, "btnCellBal");
+            Assert.True(Answered(() => cb.IsDisposed));
+            Ui.Run(() => chain.Main.rbEval.Checked = true);
+        }
+
+        [Fact]
+        public void DiagnosticChecksFindNoFaultOnTheBoard()
+        {
+            chain.Select(0);
+            Ui.Run(() => chain.Main.rbDemo.Checked = true);
+            var dia = Open<FormDiagnostic>("btnDIACHK");
+            Click(dia, "btnDSCN");
+            // Every cell of the stand-in is above 0.5 V, so every selected cell is judged connected.
+            var cells = Chain.Get<Label[]>(dia, "lblDSCNCell");
+            Assert.True(Answered(() => Text(dia, "lblDSCNResult") == "No disconnection" && cells.All(l => l.BackColor == System.Drawing.Color.Lime)));
+            Click(dia, "btnOSC");
+            Assert.True(Answered(() => Text(dia, "lblOSCResult") == "Oscillator OK"));
+            Click(chain.Main, "btnDIACHK");
+            Assert.True(Answered(() => dia.IsDisposed));
+            Ui.Run(() => chain.Main.rbEval.Checked = true);
+        }
+
+        [Fact]
+        public void FastCellVoltageLogWritesRawAndValueFiles()
+        {
+            chain.Select(0);
+            Click(chain.Main, "btnFastCVLog");
+            FormFastCVLog log = null;
+            Assert.True(Answered(() => (log = Application.OpenForms.OfType<FormFastCVLog>().FirstOrDefault()) != null && log.Visible));
+            var btnFile = Chain.Get<Button>(log, "btnFile");
+            Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
+            string file = Path.Combine(Path.GetTempPath(), "jalre-fastlog.csv");
+            Ui.Answer("Save", file);
+            Assert.True(Answered(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
+            Click(log, "btnStartLog");
+            Assert.True(Answered(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
+            Click(log, "btnStopLog");
+            var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
+            Assert.True(Answered(() => status.Text == "Log stopped."));
+            Ui.Run(() => log.Close());
+            Assert.True(Answered(() => log.IsDisposed));
+            string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
+            var rawLines = File.ReadAllLines(raw);
+            var valueLines = File.ReadAllLines(value);
+            File.Delete(raw);
+            File.Delete(value);
+            // Header, then LogIndex rows of 16 cells for each of the three 49703; cell 1 of device 1 about 3.601 V.
+            Assert.Equal("LogIndex,CV01(V)", string.Join(",", valueLines.First(l => l.StartsWith("LogIndex")).Split(',').Take(2)));
+            var row = valueLines.Last().Split(',');
+            Assert.Equal(1 + 48, row.Length);
+            Assert.Equal(3.601, double.Parse(row[1].Trim('"')), 1);
+            var rawRow = rawLines.Last().Split(',');
+            Assert.Equal(row[0], rawRow[0]);
+            Assert.Equal(3.601, Utils.ConvertCal.Hex2Vol(new[] { Convert.ToByte(rawRow[1].Substring(2, 2), 16), Convert.ToByte(rawRow[1].Substring(4), 16) }, 5, 14), 1);
+        }
+    }
+}
