@@ -181,6 +181,28 @@ namespace JalreNex.Tests
         }
 
         [Fact]
+        public void ContinuousSequenceWritesAndReadsBackARegister()
+        {
+            chain.Select(0);
+            var rw = Open<FormContRW>("btnContW");
+            var grid = Chain.Get<DataGridView>(rw, "dataGridView1");
+            // Write 0x1234 to register 0x1F, read it, and write 0 back.
+            string[][] steps = { new[] { "Write", "1F", "12", "34", "1" }, new[] { "Read", "1F", "00", "00", "1" }, new[] { "Write", "1F", "00", "00", "1" } };
+            var send = Chain.Get<Button>(rw, "btnSEND");
+            Ui.Run(() =>
+            {
+                for (int r = 0; r < steps.Length; r++)
+                    for (int c = 0; c < 5; c++) grid[c + 1, r + 1].Value = steps[r][c];
+                send.BeginInvoke((Action)send.PerformClick);
+            });
+            Ui.Answer("OK");
+            Assert.True(Answered(() => (string)grid[6, 2].Value == "1234" && (string)grid[6, 1].Value == " - "));
+            Assert.True(Answered(() => Reg(0x1F) == 0));
+            Click(chain.Main, "btnContW");
+            Assert.True(Answered(() => rw.IsDisposed));
+        }
+
+        [Fact]
         public void FastCellVoltageLogWritesRawAndValueFiles()
         {
             chain.Select(0);
