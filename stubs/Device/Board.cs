@@ -57,8 +57,10 @@ namespace JalreNex.DeviceStandIn
         private readonly DateTime start = DateTime.Now;
 
         private byte[] config = new byte[4];
-        private byte protectOption;
-        private byte[] protect = new byte[8];
+        // Power-up thresholds, all enabled: OV 4.2 V, UV 2.5 V, OT 60 degC, UT -20 degC (FormProtection's
+        // codes, low byte first).
+        private byte protectOption = 0x0F;
+        private byte[] protect = { 0xCA, 0x35, 0x05, 0x20, 0xE8, 0x03, 0xC8, 0x00 };
         private byte cbEnable;
         private byte[] cbSettings;
         private bool testMode;

@@ -95,6 +95,23 @@ namespace JalreNex.Tests
         }
 
         [Fact]
+        public void ThresholdChangeOnTheMainPageIsWrittenToTheBoard()
+        {
+            chain.Select(0);
+            var uv = Chain.Get<NumericUpDown>(chain.Main, "nudUV");
+            // The boxes show the board's thresholds (stand-in: UV 2.5 V) and take input in Demo mode.
+            Assert.True(Ui.WaitFor(() => uv.Value > 0));
+            decimal before = Ui.Run(() => uv.Value), changed = before == 2.75m ? 2.8m : 2.75m;
+            Ui.Run(() => chain.Main.rbDemo.Checked = true);
+            Ui.Run(() => uv.Value = changed);
+            byte[] code = Utils.ConvertCal.Vol2Hex((double)changed, 5.0, 14);
+            var write = new System.Text.RegularExpressions.Regex("A1-05-0A-00-01-..-..-..-" + code[1].ToString("X2") + "-" + code[0].ToString("X2"));
+            Assert.True(Ui.WaitFor(() => write.IsMatch(System.IO.File.ReadAllText(Board.Log)), 45000));
+            Ui.Run(() => uv.Value = before);
+            Ui.Run(() => chain.Main.rbEval.Checked = true);
+        }
+
+        [Fact]
         public void StatusDumpShowsTheRegisters()
         {
             chain.Select(0);
