@@ -106,9 +106,11 @@ namespace JalreNex.Tests
         }
 
         /// <summary>
-        /// Polls the condition on the UI thread until it holds or the time runs out.
+        /// Polls the condition on the UI thread until it holds or the time runs out. The default
+        /// outlasts one request that waits out its 20 s reply limit (the loop and a window's request
+        /// can take each other's reply).
         /// </summary>
-        public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 45000)
         {
             var watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < milliseconds)

@@ -106,7 +106,7 @@ namespace JalreNex.Tests
             Ui.Run(() => uv.Value = changed);
             byte[] code = Utils.ConvertCal.Vol2Hex((double)changed, 5.0, 14);
             var write = new System.Text.RegularExpressions.Regex("A1-05-0A-00-01-..-..-..-" + code[1].ToString("X2") + "-" + code[0].ToString("X2"));
-            Assert.True(Ui.WaitFor(() => write.IsMatch(System.IO.File.ReadAllText(Board.Log)), 45000));
+            Assert.True(Ui.WaitFor(() => write.IsMatch(System.IO.File.ReadAllText(Board.Log))));
             Ui.Run(() => uv.Value = before);
             Ui.Run(() => chain.Main.rbEval.Checked = true);
         }

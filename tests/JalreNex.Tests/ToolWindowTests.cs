@@ -20,21 +20,11 @@ namespace JalreNex.Tests
             this.chain = chain;
         }
 
-        /// <summary>
-        /// Waits for a result from the board. A tool window's request (run on the UI thread) can
-        /// meet the loop's own on the port; the one whose reply is taken then waits out the
-        /// 20 s receive limit of COMPortComm.commuPort before it retries.
-        /// </summary>
-        static bool Answered(Func<bool> condition)
-        {
-            return Ui.WaitFor(condition, 45000);
-        }
-
         T Open<T>(string button) where T : Form
         {
             Ui.Run(() => Chain.Get<Button>(chain.Main, button).PerformClick());
             T form = null;
-            Assert.True(Answered(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault()) != null));
+            Assert.True(Ui.WaitFor(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault()) != null));
             return form;
         }
 
@@ -85,12 +75,12 @@ namespace JalreNex.Tests
             Assert.Equal("1000", Text(map, "tbWriteByte"));
             Click(map, "btnWrite");
             var table = Chain.Get<DataGridView>(map, "dgvRegMap");
-            Assert.True(Answered(() => Reg(0x0F) == 0x1000 && (string)table[1, 0x0F].Value == "1000"));
+            Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0x1000 && (string)table[1, 0x0F].Value == "1000"));
             Ui.Run(() => bit12.PerformClick());
             Click(map, "btnWrite");
-            Assert.True(Answered(() => Reg(0x0F) == 0 && (string)table[1, 0x0F].Value == "0000"));
+            Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0 && (string)table[1, 0x0F].Value == "0000"));
             Click(chain.Main, "btnRegMap");
-            Assert.True(Answered(() => map.IsDisposed));
+            Assert.True(Ui.WaitFor(() => map.IsDisposed));
         }
 
         [Fact]
@@ -102,25 +92,25 @@ namespace JalreNex.Tests
             MapAddress(map, "0F");
             Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "1000");
             Click(map, "btnWrite");
-            Assert.True(Answered(() => Reg(0x0F) == 0x1000));
+            Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0x1000));
             var status = Open<FormStatus>("btnStatus");
-            Assert.True(Answered(() => Chain.Get<CheckBox>(status, "cbOVLF").Checked && status.btnOV.Enabled && !status.btnUV.Enabled));
+            Assert.True(Ui.WaitFor(() => Chain.Get<CheckBox>(status, "cbOVLF").Checked && status.btnOV.Enabled && !status.btnUV.Enabled));
             int clears = LogLines("A1-02-04-00-01-26-FF-FF");
             Ui.Run(() => status.btnOV.PerformClick());
-            Assert.True(Answered(() => LogLines("A1-02-04-00-01-26-FF-FF") == clears + 1));
+            Assert.True(Ui.WaitFor(() => LogLines("A1-02-04-00-01-26-FF-FF") == clears + 1));
             Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "0000");
             Click(map, "btnWrite");
-            Assert.True(Answered(() => Reg(0x0F) == 0 && !status.btnOV.Enabled));
+            Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0 && !status.btnOV.Enabled));
             Click(chain.Main, "btnStatus");
             Click(chain.Main, "btnRegMap");
-            Assert.True(Answered(() => status.IsDisposed && map.IsDisposed));
+            Assert.True(Ui.WaitFor(() => status.IsDisposed && map.IsDisposed));
         }
 
         [Fact]
         public void ProtectionWriteIsReadBack()
         {
             var prot = Open<FormProtection>("btnProtection");
-            Assert.True(Answered(() => Text(prot, "lblResult") == "Read OK"));
+            Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
             string[] boxes = { "v2HOV", "v8HUV", "t1HOTD1", "t7HUTD1" };
             string[] values = { "4.150", "2.650", "55.0", "-15.0" };
             Ui.Run(() =>
@@ -128,17 +118,17 @@ namespace JalreNex.Tests
                 for (int i = 0; i < 4; i++) Chain.Get<TextBox>(prot, boxes[i]).Text = values[i];
                 Chain.Get<Button>(prot, "btnWrite").PerformClick();
             });
-            Assert.True(Answered(() => Text(prot, "lblResult") == "Write OK"));
+            Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Write OK"));
             Ui.Run(() =>
             {
                 foreach (var box in boxes) Chain.Get<TextBox>(prot, box).Text = "";
                 Chain.Get<Label>(prot, "lblResult").Text = "";
                 Chain.Get<Button>(prot, "btnRead").PerformClick();
             });
-            Assert.True(Answered(() => Text(prot, "lblResult") == "Read OK"));
+            Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
             Assert.Equal(values, boxes.Select(b => Text(prot, b)).ToArray());
             Click(chain.Main, "btnProtection");
-            Assert.True(Answered(() => prot.IsDisposed));
+            Assert.True(Ui.WaitFor(() => prot.IsDisposed));
         }
 
         [Fact]
@@ -149,17 +139,17 @@ namespace JalreNex.Tests
             var cb = Open<FormCellBal>("btnCellBal");
             var cells = Chain.Get<CheckBox[]>(cb, "cbCellSel");
             int sel = chain.Main.data_n497xx.allDCBSELAddr[0];
-            Assert.True(Answered(() => Text(cb, "lblResult") == "Read OK"));
+            Assert.True(Ui.WaitFor(() => Text(cb, "lblResult") == "Read OK"));
             Ui.Run(() => { cells[0].Checked = cells[2].Checked = true; });
             Click(cb, "btnSetCB");
             // The device's CB select register, as the loop reads it back.
-            Assert.True(Answered(() => Text(cb, "lblResult") == "Set OK" && Reg(sel) == 0x0005));
+            Assert.True(Ui.WaitFor(() => Text(cb, "lblResult") == "Set OK" && Reg(sel) == 0x0005));
             Ui.Run(() => { cells[0].Checked = cells[2].Checked = false; Chain.Get<Button>(cb, "btnReadCB").PerformClick(); });
-            Assert.True(Answered(() => Text(cb, "lblResult") == "Read OK" && cells[0].Checked && cells[2].Checked && !cells[1].Checked && Text(cb, "tbCBState") == "ON"));
+            Assert.True(Ui.WaitFor(() => Text(cb, "lblResult") == "Read OK" && cells[0].Checked && cells[2].Checked && !cells[1].Checked && Text(cb, "tbCBState") == "ON"));
             Click(cb, "btnResetCB");
-            Assert.True(Answered(() => Text(cb, "lblResult") == "Reset OK" && Reg(sel) == 0 && !cells[0].Checked && Text(cb, "tbCBState") == "OFF"));
+            Assert.True(Ui.WaitFor(() => Text(cb, "lblResult") == "Reset OK" && Reg(sel) == 0 && !cells[0].Checked && Text(cb, "tbCBState") == "OFF"));
             Click(chain.Main, "btnCellBal");
-            Assert.True(Answered(() => cb.IsDisposed));
+            Assert.True(Ui.WaitFor(() => cb.IsDisposed));
             Ui.Run(() => chain.Main.rbEval.Checked = true);
         }
 
@@ -172,11 +162,11 @@ namespace JalreNex.Tests
             Click(dia, "btnDSCN");
             // Every cell of the stand-in is above 0.5 V, so every selected cell is judged connected.
             var cells = Chain.Get<Label[]>(dia, "lblDSCNCell");
-            Assert.True(Answered(() => Text(dia, "lblDSCNResult") == "No disconnection" && cells.All(l => l.BackColor == System.Drawing.Color.Lime)));
+            Assert.True(Ui.WaitFor(() => Text(dia, "lblDSCNResult") == "No disconnection" && cells.All(l => l.BackColor == System.Drawing.Color.Lime)));
             Click(dia, "btnOSC");
-            Assert.True(Answered(() => Text(dia, "lblOSCResult") == "Oscillator OK"));
+            Assert.True(Ui.WaitFor(() => Text(dia, "lblOSCResult") == "Oscillator OK"));
             Click(chain.Main, "btnDIACHK");
-            Assert.True(Answered(() => dia.IsDisposed));
+            Assert.True(Ui.WaitFor(() => dia.IsDisposed));
             Ui.Run(() => chain.Main.rbEval.Checked = true);
         }
 
@@ -196,10 +186,10 @@ namespace JalreNex.Tests
                 send.BeginInvoke((Action)send.PerformClick);
             });
             Ui.Answer("OK");
-            Assert.True(Answered(() => (string)grid[6, 2].Value == "1234" && (string)grid[6, 1].Value == " - "));
-            Assert.True(Answered(() => Reg(0x1F) == 0));
+            Assert.True(Ui.WaitFor(() => (string)grid[6, 2].Value == "1234" && (string)grid[6, 1].Value == " - "));
+            Assert.True(Ui.WaitFor(() => Reg(0x1F) == 0));
             Click(chain.Main, "btnContW");
-            Assert.True(Answered(() => rw.IsDisposed));
+            Assert.True(Ui.WaitFor(() => rw.IsDisposed));
         }
 
         [Fact]
@@ -208,19 +198,19 @@ namespace JalreNex.Tests
             chain.Select(0);
             Click(chain.Main, "btnFastCVLog");
             FormFastCVLog log = null;
-            Assert.True(Answered(() => (log = Application.OpenForms.OfType<FormFastCVLog>().FirstOrDefault()) != null && log.Visible));
+            Assert.True(Ui.WaitFor(() => (log = Application.OpenForms.OfType<FormFastCVLog>().FirstOrDefault()) != null && log.Visible));
             var btnFile = Chain.Get<Button>(log, "btnFile");
             Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
             string file = Path.Combine(Path.GetTempPath(), "jalre-fastlog.csv");
             Ui.Answer("Save", file);
-            Assert.True(Answered(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
+            Assert.True(Ui.WaitFor(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
             Click(log, "btnStartLog");
-            Assert.True(Answered(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
+            Assert.True(Ui.WaitFor(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
             Click(log, "btnStopLog");
             var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
-            Assert.True(Answered(() => status.Text == "Log stopped."));
+            Assert.True(Ui.WaitFor(() => status.Text == "Log stopped."));
             Ui.Run(() => log.Close());
-            Assert.True(Answered(() => log.IsDisposed));
+            Assert.True(Ui.WaitFor(() => log.IsDisposed));
             string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
             var rawLines = File.ReadAllLines(raw);
             var valueLines = File.ReadAllLines(value);
