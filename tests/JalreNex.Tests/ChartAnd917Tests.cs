@@ -107,9 +107,9 @@ namespace JalreNex.Tests
                 .Select(n => Chain.Get<TextBox>(chain.Main, n)).ToArray();
             Ui.Run(() => boxes.ToList().ForEach(b => b.Text = ""));
             SetIso(1);
-            // Vmoni (GPIO 9) 1.2 V; VisoN = Vmoni x (247k + 4.08M) / 247k = 21.02 V after phase 4.
-            Assert.True(Ui.WaitFor(() => boxes.All(b => b.Text != "") && Math.Abs(Number(boxes[0].Text) - 1.2) < 0.01
-                && Math.Abs(Number(boxes[2].Text) - 21.02) < 0.05), Ui.Run(() => string.Join(" ", boxes.Select(b => b.Text))));
+            // The stand-in's isolation resistances, 1 M to pack + and 2 M to pack -, as phase 4 reckons them.
+            Assert.True(Ui.WaitFor(() => boxes.All(b => b.Text != "") && Math.Abs(Number(boxes[3].Text) / 1e6 - 1) < 0.05
+                && Math.Abs(Number(boxes[4].Text) / 2e6 - 1) < 0.05), Ui.Run(() => string.Join(" ", boxes.Select(b => b.Text))));
             SetIso(0);
             Assert.True(Ui.WaitFor(() => !boxes[0].Enabled));
             chain.Select(0);
@@ -122,7 +122,8 @@ namespace JalreNex.Tests
             Ui.Run(() =>
             {
                 Chain.Get<ComboBox>(chain.Main, "comIsoSW").SelectedIndex = sw;
-                Chain.Get<ComboBox>(chain.Main, "comIsoTime").SelectedIndex = 0;
+                // 1 s phases while on, so phase 4 reads Vmoni after GPIO 12 has switched; the default when off.
+                Chain.Get<ComboBox>(chain.Main, "comIsoTime").SelectedIndex = sw;
                 set.PerformClick();
             });
         }
@@ -134,11 +135,11 @@ namespace JalreNex.Tests
             Click("btnVbatRelayDia");
             var form = Chain.Get<FormRelayDiagnosis>(chain.Main, "formRelayDia");
             var hv = Chain.Get<TextBox>(form, "tbHVMEAS");
-            var judge = Chain.Get<TextBox>(form, "tbDingVBAT");
+            var judge = Chain.Get<TextBox>(form, "tbDingChargeP");
             Ui.Run(() => Chain.Get<Button>(form, "btnStartRelayDia").PerformClick());
-            // HV MEAS: GPIO1 0.2 V against VDD18 1.8 V through the 48 V divider, (0.2 - 1.8) x 28.57 + 1.8 = -43.91 V,
-            // inside the 1000 V over-threshold.
-            Assert.True(Ui.WaitFor(() => Math.Abs(Number(hv.Text) + 43.91) < 0.05 && judge.Text == "OK"), Ui.Run(() => hv.Text + " " + judge.Text));
+            // The stand-in's relays are closed: HV MEAS (GPIO1 at the VBAT pin) reads the pack, 7.51 V,
+            // and Charge + matches Link + within the 5 V threshold.
+            Assert.True(Ui.WaitFor(() => Math.Abs(Number(hv.Text) - 7.51) < 0.02 && judge.Text == "CLOSED"), Ui.Run(() => hv.Text + " " + judge.Text));
             Ui.Run(() => Chain.Get<Button>(form, "btnStopRelayDia").PerformClick());
             Assert.True(Ui.WaitFor(() => judge.Text == "No results"));
             Click("btnVbatRelayDia");
