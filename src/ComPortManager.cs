@@ -10,9 +10,13 @@ namespace JalreNex
     {
         public static SerialPort serialPort = new SerialPort();
 
+        /// <summary>
+        /// True while the port is open and its name is still listed: an open port stays open
+        /// after its device is gone.
+        /// </summary>
         public bool IsConnected
         {
-            get { return serialPort.IsOpen; }
+            get { return serialPort.IsOpen && System.Array.IndexOf(SerialPort.GetPortNames(), serialPort.PortName) >= 0; }
         }
 
         /// <summary>

@@ -59,6 +59,8 @@ namespace JalreNex
         string proFile = null;
         private string defaultDir;
         string subFolder = "ProtectionData";
+        private bool _isShowingSaveDialog = false;
+        private bool _isShowingOpenDialog = false;
 
         public FormProtection(MainForm incomingForm)
         {
@@ -272,21 +274,32 @@ namespace JalreNex
         public void SetFileProLoc()
         {
             proFile = null;
-            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+            // ShowDialog runs a nested message loop: a later pass finds the dialog open and
+            // leaves proFile null.
+            if (_isShowingSaveDialog) return;
+            _isShowingSaveDialog = true;
+            try
             {
-                saveFileDialog.Filter = "txt file(*.txt)|*.txt";
-                saveFileDialog.DefaultExt = "txt";
-                saveFileDialog.Title = "Protection Setting File";
-                string selectedFolder = Path.Combine(defaultDir, subFolder);
-                if (!Directory.Exists(selectedFolder))
-                    Directory.CreateDirectory(selectedFolder);
-                saveFileDialog.InitialDirectory = selectedFolder;
-                saveFileDialog.FileName = string.Format("Protection_{0:yyMMdd-HHmm}", DateTime.Now);
-                if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(saveFileDialog.FileName))
+                using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    proFile = saveFileDialog.FileName;
-                    tbWriteFile.Text = proFile;
+                    saveFileDialog.Filter = "txt file(*.txt)|*.txt";
+                    saveFileDialog.DefaultExt = "txt";
+                    saveFileDialog.Title = "Protection Setting File";
+                    string selectedFolder = Path.Combine(defaultDir, subFolder);
+                    if (!Directory.Exists(selectedFolder))
+                        Directory.CreateDirectory(selectedFolder);
+                    saveFileDialog.InitialDirectory = selectedFolder;
+                    saveFileDialog.FileName = string.Format("Protection_{0:yyMMdd-HHmm}", DateTime.Now);
+                    if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(saveFileDialog.FileName))
+                    {
+                        proFile = saveFileDialog.FileName;
+                        tbWriteFile.Text = proFile;
+                    }
                 }
+            }
+            finally
+            {
+                _isShowingSaveDialog = false;
             }
         }
 
@@ -317,20 +330,29 @@ namespace JalreNex
         public void ReadFileProLoc()
         {
             proFile = null;
-            using (OpenFileDialog openFileDialog = new OpenFileDialog())
+            if (_isShowingOpenDialog) return;
+            _isShowingOpenDialog = true;
+            try
             {
-                string selectedFolder = Path.Combine(defaultDir, subFolder);
-                if (!Directory.Exists(selectedFolder))
-                    Directory.CreateDirectory(selectedFolder);
-                openFileDialog.InitialDirectory = selectedFolder;
-                openFileDialog.Filter = "Text Files|*.txt";
-                openFileDialog.Title = "Open Text File";
-                openFileDialog.RestoreDirectory = true;
-                if (openFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(openFileDialog.FileName))
+                using (OpenFileDialog openFileDialog = new OpenFileDialog())
                 {
-                    proFile = openFileDialog.FileName;
-                    tbWriteFile.Text = proFile;
+                    string selectedFolder = Path.Combine(defaultDir, subFolder);
+                    if (!Directory.Exists(selectedFolder))
+                        Directory.CreateDirectory(selectedFolder);
+                    openFileDialog.InitialDirectory = selectedFolder;
+                    openFileDialog.Filter = "Text Files|*.txt";
+                    openFileDialog.Title = "Open Text File";
+                    openFileDialog.RestoreDirectory = true;
+                    if (openFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(openFileDialog.FileName))
+                    {
+                        proFile = openFileDialog.FileName;
+                        tbWriteFile.Text = proFile;
+                    }
                 }
+            }
+            finally
+            {
+                _isShowingOpenDialog = false;
             }
         }
 

@@ -84,8 +84,9 @@ namespace JalreNex
             comCharge.SelectedIndex = settingB.comCharge_SelIndex;
             comLink.SelectedIndex = settingB.comLink_SelIndex;
 
-            comIsoSW.SelectedIndex = settingC.comIsoSW_SelIndex;
-            comIsoTime.SelectedIndex = settingC.comIsoTime_SelIndex;
+            // The isolation tab shows what the 917 page runs, so an apply keeps it.
+            comIsoSW.SelectedIndex = outgoingForm.comIsoSW.SelectedIndex;
+            comIsoTime.SelectedIndex = outgoingForm.comIsoTime.SelectedIndex;
 
             tabSettings.SelectedIndex = (int)group;
         }

@@ -798,7 +798,7 @@ namespace JalreNex
             // rbDemo
             // 
             this.rbDemo.AutoSize = true;
-            this.rbDemo.Location = new System.Drawing.Point(150, 5);
+            this.rbDemo.Location = new System.Drawing.Point(170, 5);
             this.rbDemo.Name = "rbDemo";
             this.rbDemo.Text = "Demo";
             this.rbDemo.CheckedChanged += new System.EventHandler(this.RbDemo_CheckedChanged);

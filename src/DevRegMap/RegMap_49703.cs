@@ -60,6 +60,7 @@ namespace JalreNex.DevRegMap
         public byte[] allDCBSELAddr;
         public byte[] allDcellSELAddr;
         public byte[] allDTmoniSELAddr;
+        public byte[] allDFETAddr;
 
         /// <summary>
         /// Allocates every array for MaxDevice devices and fills the address tables. part 1 is the
@@ -110,6 +111,8 @@ namespace JalreNex.DevRegMap
             allDcellSELAddr = Table(0x02);
             allDTmoniSELAddr = Table(0x03);
             allDCBSELAddr = Table(0x04);
+            // High-side CHG / DIS FETs: bits 0 / 1 (MainForm.SetFETMain).
+            allDFETAddr = Table(0x0E);
 
             SetBitNames();
         }

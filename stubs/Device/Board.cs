@@ -25,7 +25,8 @@
  *                   is addr type CV[16]; blocks = every device but the 84917 (FormFastCVLog:395-470)
  *   0x0B diagnosis  the 7 request bytes echoed; type 2 adds the mask of cells under 0.5 V of the
  *                   device w0 (low byte first) and 00 (15 bytes; else 12)
- *   0x0D reset      52 0D 01 00 01 CRC: registers to their reset values, fast log and test mode off
+ *   0x0D reset      52 0D 01 00 01 CRC: registers to their reset values, fast log, test mode and
+ *                   a failed daisy link (daisyfail) off
  *   0x0E test mode  52 0E 01 00 01 CRC; continuous R/W: the request echoed with the read data in
  *                   dL/dH, each step followed by its Tstep (x 0.1 ms; FormContRW:1034-1050)
  *   0x0F version    52 0F 08 00 major minor 00 x6 CRC
@@ -65,6 +66,7 @@ namespace JalreNex.DeviceStandIn
         private byte[] cbSettings;
         private bool testMode;
         private int ccIndex;
+        private int daisyFail;
 
         private bool logging, logStopping;
         private DateTime logStart;
@@ -87,6 +89,7 @@ namespace JalreNex.DeviceStandIn
             cbSettings = new byte[6 + 3 * count];
             for (int i = 0; i < flash.Length; i++) flash[i] = 0xFF;
             Reset();
+            daisyFail = settings.Int("daisyfail");
         }
 
         public string Describe()
@@ -392,6 +395,7 @@ namespace JalreNex.DeviceStandIn
                 case 0x0D:
                     Reset();
                     loader = false;
+                    daisyFail = 0;
                     return Frame(0x0D, new byte[] { 1 });
                 case 0x0E:
                     return TestMode(q);
@@ -421,7 +425,8 @@ namespace JalreNex.DeviceStandIn
             int regCount = type[a] == Type703 ? 92 : regs[a].Length;
             byte[] p = new byte[6 + 2 * regCount + (type[a] == Type703 ? 32 : 0)];
             p[0] = (byte)a;
-            // p[2..5]: status bytes 1-4, all 0 = normal.
+            // p[2..5]: status bytes 1-4, all 0 = normal; bit 0 of byte 1 a failed daisy link.
+            if (a == daisyFail) p[2] = 0x01;
             for (int i = 0; i < regCount; i++) Put(p, 6 + 2 * i, Read(a, i, t));
             if (type[a] == Type703)
             {

@@ -9,12 +9,13 @@ namespace JalreNex.Tests
 {
     /// <summary>
     /// The program as a person starts it: the stand-in board with three 49703 (cells of the master
-    /// at 3.3 V) and an 84917 at chain address 2, FormLaunching connected to it, and the MainForm it opens. Shared by the
+    /// at 3.3 V) and an 84917 at chain address 2, the daisy link of address 3 failed until an MCU reset,
+    /// FormLaunching connected to it, and the MainForm it opens. Shared by the
     /// tests of the "Chain" collection, since closing MainForm ends the application.
     /// </summary>
     public sealed class Chain : IDisposable
     {
-        public readonly Board Board = new Board("--devices 4 --cmic 2 --cells.4 " + string.Join(",", Enumerable.Repeat("3.300", 16)));
+        public readonly Board Board = new Board("--devices 4 --cmic 2 --daisyfail 3 --cells.4 " + string.Join(",", Enumerable.Repeat("3.300", 16)));
         public readonly FormLaunching Launcher;
         public readonly MainForm Main;
 

@@ -36,6 +36,10 @@ namespace JalreNex.Tests
                 && Fresh(all[0].chart1.Series[0], 0, 3.601, 0.01) && Fresh(all[3].chart1.Series[0], before[1], 3.3, 0.01)
                 && Fresh(temp.Series[0], before[2], 25.0, 0.4) && Fresh(temp.Series[15], before[2], 32.5, 0.4)),
                 Ui.Run(() => Last(cell.Series[0]) + " " + Last(all[3].chart1.Series[0]) + " " + Last(temp.Series[0])));
+            // Zoom-all fits the Y axis to the 16 TMONI series, 25..32.5 degC padded by 0.1.
+            Ui.Run(() => Chain.Get<ChartLineForm>(Chain.Get<FormTEMP>(chain.Main, "chartTEMP"), "chartForm").btnZoomAll.PerformClick());
+            var y = temp.ChartAreas[0].AxisY;
+            Assert.True(Ui.WaitFor(() => y.Minimum > 24 && y.Minimum < 25 && y.Maximum > 32.5 && y.Maximum < 33.5), Ui.Run(() => y.Minimum + ".." + y.Maximum));
             Click("btnCellgra");
             Click("btnAllCellgra");
             Click("btnTEMPGra");
@@ -107,6 +111,9 @@ namespace JalreNex.Tests
                 .Select(n => Chain.Get<TextBox>(chain.Main, n)).ToArray();
             Ui.Run(() => boxes.ToList().ForEach(b => b.Text = ""));
             SetIso(1);
+            // A change applied in the 917 settings keeps the detection running.
+            ApplyGain2(0);
+            Assert.Equal(1, Ui.Run(() => Chain.Get<ComboBox>(chain.Main, "comIsoSW").SelectedIndex));
             // The stand-in's isolation resistances, 1 M to pack + and 2 M to pack -, as phase 4 reckons them.
             Assert.True(Ui.WaitFor(() => boxes.All(b => b.Text != "") && Math.Abs(Number(boxes[3].Text) / 1e6 - 1) < 0.05
                 && Math.Abs(Number(boxes[4].Text) / 2e6 - 1) < 0.05), Ui.Run(() => string.Join(" ", boxes.Select(b => b.Text))));

@@ -112,6 +112,25 @@ namespace JalreNex.Tests
         }
 
         [Fact]
+        public void AfeCommErrorDialogsCancelResetsTheMcu()
+        {
+            chain.Select(2);
+            var status = Chain.Get<TextBox>(chain.Main, "tbDaisyStatus");
+            Assert.True(Ui.WaitFor(() => status.Text == "AFE COMM Error" && Application.OpenForms.Cast<Form>().Any(f => f.Modal)));
+            // Cancel ends the program after the reset: the first open form keeps the shared chain running.
+            FormClosingEventHandler keep = (s, e) => e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
+            Ui.Run(() => chain.Launcher.FormClosing += keep);
+            int resets = System.IO.File.ReadAllText(Board.Log).Split('\n').Count(l => l.Contains(" A1-0D"));
+            Ui.Answer("Cancel");
+            Assert.True(Ui.WaitFor(() => System.IO.File.ReadAllText(Board.Log).Split('\n').Count(l => l.Contains(" A1-0D")) == resets + 1));
+            // The reset ends the error; a pass read before it may open the dialog once more.
+            Assert.True(Ui.WaitFor(() => status.Text == "Normal"));
+            if (Ui.Run(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal))) Ui.Answer("OK");
+            Ui.Run(() => chain.Launcher.FormClosing -= keep);
+            chain.Select(0);
+        }
+
+        [Fact]
         public void StatusDumpShowsTheRegisters()
         {
             chain.Select(0);
@@ -122,6 +141,24 @@ namespace JalreNex.Tests
             string cell1 = Ui.Run(() => tb2.Text.Split(' ')[1]);
             Assert.Equal(3.6, Utils.ConvertCal.Hex2Vol(new[] { Convert.ToByte(cell1.Substring(0, 2), 16), Convert.ToByte(cell1.Substring(2), 16) }, 5), 1);
             Ui.Run(() => Chain.Get<CheckBox>(chain.Main, "cbStatusOut").Checked = false);
+        }
+
+        [Fact]
+        public void ChgFetButtonSwitchesTheFetOnTheBoard()
+        {
+            chain.Select(0);
+            var chg = Chain.Get<Button>(chain.Main, "btnCHG_Change");
+            var status = Chain.Get<Label>(chain.Main, "lblMCHADis");
+            byte fet = chain.Main.data_n497xx.allDFETAddr[0];
+            foreach (var on in new[] { true, false })
+            {
+                Ui.Run(() => chg.PerformClick());
+                Assert.True(Ui.WaitFor(() => chg.BackColor == (on ? Common.UiColors.btnlbBackFormSel : Common.UiColors.btnlbBackFormGray)
+                    && status.Text == (on ? "CHG ON" : "CHG OFF") + " / DIS OFF"));
+                // The cache spoiled here comes back only from the board's read-all.
+                chain.Main.data_n497xx.allDeviceREG[0, fet, 1] = 0xFF;
+                Assert.True(Ui.WaitFor(() => chain.Main.data_n497xx.allDeviceREG[0, fet, 1] == (on ? 0x01 : 0x00)));
+            }
         }
 
         [Fact]
@@ -141,7 +178,7 @@ namespace JalreNex.Tests
         {
             chain.Select(0);
             Ui.Run(() => Chain.Get<Button>(chain.Main, "btnSetLoc").PerformClick());
-            // The folder dialog opens on its own thread with the default folder preselected.
+            // The folder dialog opens with the default folder preselected.
             Ui.Answer("OK");
             var logOut = Chain.Get<CheckBox>(chain.Main, "cbLogOut");
             Assert.True(Ui.WaitFor(() => logOut.Enabled));

@@ -19,7 +19,7 @@ namespace JalreNex.Tests
                 addresses.AddRange(Enumerable.Range(map.allDTMONI_ADAddr[dev], 16));
                 addresses.AddRange(Enumerable.Range(map.allDGPIOAddr[dev], 5));
                 addresses.AddRange(new int[] { map.allDC16SAddr[dev], map.allDCVDDAddr[dev], map.allDvdd50Addr[dev], map.allDvdd15Addr[dev], map.allDVREF15Addr[dev],
-                    map.allDcellSELAddr[dev], map.allDTmoniSELAddr[dev], map.allDCBSELAddr[dev], map.allDSTATsumAddr[dev], 0x01, 0x08, 0x0F });
+                    map.allDcellSELAddr[dev], map.allDTmoniSELAddr[dev], map.allDCBSELAddr[dev], map.allDSTATsumAddr[dev], map.allDFETAddr[dev], 0x01, 0x08, 0x0F });
                 Assert.Equal(addresses.Count, addresses.Distinct().Count());
                 // The read-all reply carries registers 0x00..0x5B.
                 Assert.All(addresses, a => Assert.InRange(a, 0, 0x5B));

@@ -116,19 +116,28 @@ namespace JalreNex.Tests
             Ui.Run(() =>
             {
                 for (int i = 0; i < 4; i++) Chain.Get<TextBox>(prot, boxes[i]).Text = values[i];
+                Chain.Get<CheckBox>(prot, "cbUVEn").Checked = false;
+                Chain.Get<CheckBox>(prot, "cbOTEn").Checked = false;
                 Chain.Get<Button>(prot, "btnWrite").PerformClick();
             });
             Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Write OK"));
             Ui.Run(() =>
             {
                 foreach (var box in boxes) Chain.Get<TextBox>(prot, box).Text = "";
+                Chain.Get<CheckBox>(prot, "cbUVEn").Checked = true;
                 Chain.Get<Label>(prot, "lblResult").Text = "";
                 Chain.Get<Button>(prot, "btnRead").PerformClick();
             });
             Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
             Assert.Equal(values, boxes.Select(b => Text(prot, b)).ToArray());
+            Assert.False(Ui.Run(() => Chain.Get<CheckBox>(prot, "cbUVEn").Checked || Chain.Get<CheckBox>(prot, "cbOTEn").Checked));
+            // Closing the window refills the main page's boxes from a read (as at the start),
+            // which writes nothing back.
+            int writes = LogLines("A1-05-0A-00-01");
             Click(chain.Main, "btnProtection");
-            Assert.True(Ui.WaitFor(() => prot.IsDisposed));
+            Assert.True(Ui.WaitFor(() => prot.IsDisposed && Chain.Get<NumericUpDown>(chain.Main, "nudOT").Value == 55.0m));
+            System.Threading.Thread.Sleep(2000);
+            Assert.Equal(writes, LogLines("A1-05-0A-00-01"));
         }
 
         [Fact]
