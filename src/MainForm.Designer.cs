@@ -820,6 +820,7 @@ namespace JalreNex
             this.btnSTBMode.Name = "btnSTBMode";
             this.btnSTBMode.Size = new System.Drawing.Size(75, 28);
             this.btnSTBMode.Text = "Standby";
+            this.btnSTBMode.UseVisualStyleBackColor = false;
             this.btnSTBMode.Click += new System.EventHandler(this.BtnSTBMode_Click);
             // 
             // btnINTMMode
@@ -829,6 +830,7 @@ namespace JalreNex
             this.btnINTMMode.Name = "btnINTMMode";
             this.btnINTMMode.Size = new System.Drawing.Size(75, 28);
             this.btnINTMMode.Text = "Intermittent";
+            this.btnINTMMode.UseVisualStyleBackColor = false;
             this.btnINTMMode.Click += new System.EventHandler(this.BtnINTMMode_Click);
             // 
             // btnSDNMode
@@ -838,6 +840,7 @@ namespace JalreNex
             this.btnSDNMode.Name = "btnSDNMode";
             this.btnSDNMode.Size = new System.Drawing.Size(75, 28);
             this.btnSDNMode.Text = "Shutdown";
+            this.btnSDNMode.UseVisualStyleBackColor = false;
             this.btnSDNMode.Click += new System.EventHandler(this.BtnSDNMode_Click);
             // 
             // pnl_lblMode
@@ -876,6 +879,7 @@ namespace JalreNex
             this.btnCHG_Change.Name = "btnCHG_Change";
             this.btnCHG_Change.Size = new System.Drawing.Size(75, 25);
             this.btnCHG_Change.Text = "CHG FET";
+            this.btnCHG_Change.UseVisualStyleBackColor = false;
             this.btnCHG_Change.Click += new System.EventHandler(this.BtnCHG_Change_Click);
             // 
             // btnDIS_Change
@@ -884,6 +888,7 @@ namespace JalreNex
             this.btnDIS_Change.Name = "btnDIS_Change";
             this.btnDIS_Change.Size = new System.Drawing.Size(75, 25);
             this.btnDIS_Change.Text = "DIS FET";
+            this.btnDIS_Change.UseVisualStyleBackColor = false;
             this.btnDIS_Change.Click += new System.EventHandler(this.BtnDIS_Change_Click);
             // 
             // pnl_lblFETStatus
