@@ -112,7 +112,7 @@ namespace JalreNex.Tests
         }
 
         [Fact]
-        public void AfeCommErrorDialogsCancelResetsTheMcu()
+        public void AfeCommErrorDialogCancelResetsTheMcu()
         {
             chain.Select(2);
             var status = Chain.Get<TextBox>(chain.Main, "tbDaisyStatus");
