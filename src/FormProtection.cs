@@ -39,9 +39,10 @@ namespace JalreNex
         public bool bSetW = false;
         /// <summary>
         /// While false, the main window lets the next change of its UV/OV/OT/UT box pass without
-        /// a write and sets it true again.
+        /// a write and sets it true again. Starts true: the main window's fill from a read clears
+        /// its write flags itself, so every user change writes.
         /// </summary>
-        public bool bSetWF = false;
+        public bool bSetWF = true;
         public bool bReadSetting = false;
         public bool b_savefile = false;
         public bool b_loadfile = false;
@@ -246,6 +247,8 @@ namespace JalreNex
             if (!double.TryParse(text, out double volt))
                 return;
             byte[] code = ConvertCal.Vol2Hex(volt, vMax, vBits);
+            // A voltage above the top of the 14-bit code is written as that top (4.997 V).
+            if (code[0] > 0x3F) code = new byte[] { 0x3F, 0xFF };
             s[at] = code[1];
             s[at + 1] = code[0];
         }

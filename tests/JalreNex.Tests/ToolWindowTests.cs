@@ -138,6 +138,23 @@ namespace JalreNex.Tests
             Assert.True(Ui.WaitFor(() => prot.IsDisposed && Chain.Get<NumericUpDown>(chain.Main, "nudOT").Value == 55.0m));
             System.Threading.Thread.Sleep(2000);
             Assert.Equal(writes, LogLines("A1-05-0A-00-01"));
+            // With the window open anew, the first main-page changes are written; 5 V is written
+            // as the top of the 14-bit code.
+            prot = Open<FormProtection>("btnProtection");
+            Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
+            Ui.Run(() =>
+            {
+                chain.Main.rbDemo.Checked = true;
+                Chain.Get<NumericUpDown>(chain.Main, "nudUV").Value = 2.7m;
+                Chain.Get<NumericUpDown>(chain.Main, "nudOV").Value = 5m;
+            });
+            Assert.True(Ui.WaitFor(() => LogLines("A1-05-0A-00-01") == writes + 2));
+            Ui.Run(() => { Chain.Get<Label>(prot, "lblResult").Text = ""; Chain.Get<Button>(prot, "btnRead").PerformClick(); });
+            Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
+            Assert.Equal(new[] { "4.997", "2.700" }, new[] { Text(prot, "v2HOV"), Text(prot, "v8HUV") });
+            Click(chain.Main, "btnProtection");
+            Ui.Run(() => chain.Main.rbEval.Checked = true);
+            Assert.True(Ui.WaitFor(() => prot.IsDisposed));
         }
 
         [Fact]
