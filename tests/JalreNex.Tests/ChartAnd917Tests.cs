@@ -117,6 +117,9 @@ namespace JalreNex.Tests
             // The stand-in's isolation resistances, 1 M to pack + and 2 M to pack -, as phase 4 reckons them.
             Assert.True(Ui.WaitFor(() => boxes.All(b => b.Text != "") && Math.Abs(Number(boxes[3].Text) / 1e6 - 1) < 0.05
                 && Math.Abs(Number(boxes[4].Text) / 2e6 - 1) < 0.05), Ui.Run(() => string.Join(" ", boxes.Select(b => b.Text))));
+            // The N-side current is the shown N-side voltage over the N-side resistance.
+            double[] iso = Ui.Run(() => boxes.Select(b => Number(b.Text)).ToArray());
+            Assert.Equal(1, iso[2] / iso[4] / iso[6], 2);
             SetIso(0);
             Assert.True(Ui.WaitFor(() => !boxes[0].Enabled));
             chain.Select(0);

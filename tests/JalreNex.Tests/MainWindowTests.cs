@@ -65,8 +65,13 @@ namespace JalreNex.Tests
         [Fact]
         public void DemoModeLocksTheModeButtons()
         {
+            chain.Select(0);
+            Func<int> opMode = () => System.IO.File.ReadAllText(Board.Log).Split('\n').Count(l => l.Contains(" A1-02-04-00-01-01-"));
+            int writes = opMode();
             Ui.Run(() => Chain.Get<RadioButton>(chain.Main, "rbDemo").Checked = true);
             Assert.False(Ui.Run(() => Chain.Get<Button>(chain.Main, "btnSTBMode").Enabled));
+            // The next pass returns the device to active mode (OPMODE, register 0x01).
+            Assert.True(Ui.WaitFor(() => opMode() == writes + 1));
             Ui.Run(() => Chain.Get<RadioButton>(chain.Main, "rbEval").Checked = true);
             Assert.True(Ui.Run(() => Chain.Get<Button>(chain.Main, "btnSTBMode").Enabled));
         }

@@ -152,7 +152,10 @@ namespace JalreNex.Tests
             Ui.Run(() => { Chain.Get<Label>(prot, "lblResult").Text = ""; Chain.Get<Button>(prot, "btnRead").PerformClick(); });
             Assert.True(Ui.WaitFor(() => Text(prot, "lblResult") == "Read OK"));
             Assert.Equal(new[] { "4.997", "2.700" }, new[] { Text(prot, "v2HOV"), Text(prot, "v8HUV") });
-            Click(chain.Main, "btnProtection");
+            // A change made between the close and the next pass gives way to that pass's read.
+            var uv = Chain.Get<NumericUpDown>(chain.Main, "nudUV");
+            Ui.Run(() => { Chain.Get<Button>(chain.Main, "btnProtection").PerformClick(); uv.Value = 2.75m; });
+            Assert.True(Ui.WaitFor(() => uv.Value == 2.7m));
             Ui.Run(() => chain.Main.rbEval.Checked = true);
             Assert.True(Ui.WaitFor(() => prot.IsDisposed));
         }
