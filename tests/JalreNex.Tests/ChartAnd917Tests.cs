@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -27,7 +28,10 @@ namespace JalreNex.Tests
             Click("btnCellgra");
             Click("btnAllCellgra");
             Click("btnTEMPGra");
-            var cell = Chain.Get<ChartLineForm>(Chain.Get<object>(Chain.Get<Formcell>(chain.Main, "chartCell"), "cellChart"), "chartForm").chart1;
+            Click("btnVDDgra");
+            Click("btnGPIOHGra");
+            var cellZoom = Chain.Get<ChartLineForm>(Chain.Get<object>(Chain.Get<Formcell>(chain.Main, "chartCell"), "cellChart"), "chartForm");
+            var cell = cellZoom.chart1;
             var all = Chain.Get<FormAllCellGraph>(chain.Main, "chartAllCell").chartForms;
             var temp = Chain.Get<ChartLine>(Chain.Get<FormTEMP>(chain.Main, "chartTEMP"), "chart1");
             int[] before = Ui.Run(() => new[] { cell.Series[0].Points.Count, all[3].chart1.Series[0].Points.Count, temp.Series[0].Points.Count });
@@ -36,14 +40,32 @@ namespace JalreNex.Tests
                 && Fresh(all[0].chart1.Series[0], 0, 3.601, 0.01) && Fresh(all[3].chart1.Series[0], before[1], 3.3, 0.01)
                 && Fresh(temp.Series[0], before[2], 25.0, 0.4) && Fresh(temp.Series[15], before[2], 32.5, 0.4)),
                 Ui.Run(() => Last(cell.Series[0]) + " " + Last(all[3].chart1.Series[0]) + " " + Last(temp.Series[0])));
+            // A device switch empties every line of the TMONI, VDD and GPIO windows; zoom-all there, or in the
+            // cell window between its clear and the loop's next row, finds no point and leaves Y as it is.
+            var emptied = new[] { temp, Chain.Get<ChartLine>(Chain.Get<FormVDD>(chain.Main, "chartVDD"), "chart1"),
+                Chain.Get<ChartLine>(Chain.Get<FormGPIOH>(chain.Main, "chartGPIOH"), "chart1") };
+            Ui.Run(() =>
+            {
+                typeof(MainForm).GetMethod("deviceBtnClickAction", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chain.Main, null);
+                Assert.All(emptied.SelectMany(c => c.Series), s => Assert.Empty(s.Points));
+                Chain.Get<ChartLineForm>(Chain.Get<FormTEMP>(chain.Main, "chartTEMP"), "chartForm").btnZoomAll.PerformClick();
+            });
+            Assert.True(Ui.WaitFor(() =>
+            {
+                if (cell.Series[0].Points.Count == 0) cellZoom.btnZoomAll.PerformClick();
+                else cellZoom.btnCLRchart.PerformClick();
+                return cellZoom.btnZoomAll.ForeColor == System.Drawing.Color.Red;
+            }));
             // Zoom-all fits the Y axis to the 16 TMONI series, 25..32.5 degC padded by 0.1.
-            Ui.Run(() => Chain.Get<ChartLineForm>(Chain.Get<FormTEMP>(chain.Main, "chartTEMP"), "chartForm").btnZoomAll.PerformClick());
             var y = temp.ChartAreas[0].AxisY;
             Assert.True(Ui.WaitFor(() => y.Minimum > 24 && y.Minimum < 25 && y.Maximum > 32.5 && y.Maximum < 33.5), Ui.Run(() => y.Minimum + ".." + y.Maximum));
             Click("btnCellgra");
             Click("btnAllCellgra");
             Click("btnTEMPGra");
-            Assert.True(Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f is Formcell || f is FormAllCellGraph || f is FormTEMP)));
+            Click("btnVDDgra");
+            Click("btnGPIOHGra");
+            Assert.True(Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Any(f => f is Formcell || f is FormAllCellGraph || f is FormTEMP
+                || f is FormVDD || f is FormGPIOH)));
         }
 
         [Fact]
