@@ -40,10 +40,10 @@ namespace JalreNex.Tests
                 && Fresh(all[0].chart1.Series[0], 0, 3.601, 0.01) && Fresh(all[3].chart1.Series[0], before[1], 3.3, 0.01)
                 && Fresh(temp.Series[0], before[2], 25.0, 0.4) && Fresh(temp.Series[15], before[2], 32.5, 0.4)),
                 Ui.Run(() => Last(cell.Series[0]) + " " + Last(all[3].chart1.Series[0]) + " " + Last(temp.Series[0])));
-            // A device switch empties every line of the TMONI, VDD and GPIO windows; zoom-all there, or in the
-            // cell window between its clear and the loop's next row, finds no point and leaves Y as it is.
+            // A device switch empties every line of the main page's chart and the TMONI, VDD and GPIO windows; zoom-all
+            // there, or in the cell window between its clear and the loop's next row, finds no point and leaves Y as it is.
             var emptied = new[] { temp, Chain.Get<ChartLine>(Chain.Get<FormVDD>(chain.Main, "chartVDD"), "chart1"),
-                Chain.Get<ChartLine>(Chain.Get<FormGPIOH>(chain.Main, "chartGPIOH"), "chart1") };
+                Chain.Get<ChartLine>(Chain.Get<FormGPIOH>(chain.Main, "chartGPIOH"), "chart1"), Chain.Get<ChartMain>(chain.Main, "chart2") };
             Ui.Run(() =>
             {
                 typeof(MainForm).GetMethod("deviceBtnClickAction", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chain.Main, null);
