@@ -30,9 +30,9 @@ namespace JalreNex.Tests
 
         /// <summary>
         /// FormOpen's FW Update button opens FormLaunching, which connects, takes the image and
-        /// opens FWUpdateForm; returns its status box once the update has ended.
+        /// opens FWUpdateForm, whose Start is then clicked.
         /// </summary>
-        static string Update(bool goodCrc, out FormLaunching launcher)
+        static FWUpdateForm Start(bool goodCrc, out FormLaunching launcher)
         {
             var open = Ui.Run(() => { var f = new FormOpen(); f.Show(); return f; });
             Ui.Run(() => Chain.Get<Button>(open, "btnFWupdate").PerformClick());
@@ -47,6 +47,15 @@ namespace JalreNex.Tests
             FWUpdateForm update = null;
             Assert.True(Ui.WaitFor(() => (update = Application.OpenForms.OfType<FWUpdateForm>().FirstOrDefault()) != null));
             Ui.Run(() => Chain.Get<Button>(update, "btnStartFWUpdate").PerformClick());
+            return update;
+        }
+
+        /// <summary>
+        /// Returns the status box once the update has ended.
+        /// </summary>
+        static string Update(bool goodCrc, out FormLaunching launcher)
+        {
+            var update = Start(goodCrc, out launcher);
             var status = Chain.Get<TextBoxBase>(update, "tbStatus");
             Assert.True(Ui.WaitFor(() => status.Text.Contains("CRC OK!") || status.Text.Contains("fail"), 60000), Ui.Run(() => status.Text));
             return Ui.Run(() => status.Text);
@@ -73,6 +82,27 @@ namespace JalreNex.Tests
                 FormLaunching launcher;
                 string status = Update(false, out launcher);
                 Assert.Contains("CRC mismatch!", status);
+                Ui.Run(() => { foreach (var f in Application.OpenForms.OfType<FWUpdateForm>().ToList()) f.Dispose(); launcher.Dispose(); });
+            }
+        }
+
+        [Fact]
+        public void BoardThatDoesNotComeBackInItsLoaderIsReported()
+        {
+            using (var board = new Board("--devices 1"))
+            {
+                FormLaunching launcher;
+                Start(true, out launcher);
+                // The board enters its loader on the first request and is gone before the program
+                // reconnects (500 ms later); the reconnect gives up after 8 s.
+                Assert.True(Ui.WaitFor(() =>
+                {
+                    if (!File.ReadAllText(Board.Log).Contains("-> 52-10-02-00-00-00")) return false;
+                    board.Dispose();
+                    return true;
+                }));
+                Ui.Answer("OK");
+                Assert.True(Ui.WaitFor(() => launcher.FWReq1stTime));
                 Ui.Run(() => { foreach (var f in Application.OpenForms.OfType<FWUpdateForm>().ToList()) f.Dispose(); launcher.Dispose(); });
             }
         }
