@@ -214,6 +214,16 @@ namespace JalreNex.Tests
             Ui.Answer("OK");
             Assert.True(Ui.WaitFor(() => (string)grid[6, 2].Value == "1234" && (string)grid[6, 1].Value == " - "));
             Assert.True(Ui.WaitFor(() => Reg(0x1F) == 0));
+            // Ctrl+C on row 1 and Ctrl+V on row 4 copy the whole row.
+            var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() =>
+            {
+                grid.CurrentCell = grid[2, 1];
+                keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
+                grid.CurrentCell = grid[2, 4];
+                keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+            });
+            Assert.Equal(steps[0], Ui.Run(() => Enumerable.Range(1, 5).Select(c => (string)grid[c, 4].Value).ToArray()));
             Click(chain.Main, "btnContW");
             Assert.True(Ui.WaitFor(() => rw.IsDisposed));
         }
