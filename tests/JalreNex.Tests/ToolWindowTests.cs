@@ -98,6 +98,11 @@ namespace JalreNex.Tests
             int clears = LogLines("A1-02-04-00-01-26-FF-FF");
             Ui.Run(() => status.btnOV.PerformClick());
             Assert.True(Ui.WaitFor(() => LogLines("A1-02-04-00-01-26-FF-FF") == clears + 1));
+            // The watchdog row's Clear (its Reg "b13") writes register 0x21 with bit 13 set.
+            var wdt = Ui.Run(() => Ui.Descendants(status).OfType<Button>().First(b => (b.Tag as myDataRow)?.HasClearButton == true));
+            clears = LogLines("A1-02-04-00-01-21-00-20");
+            Ui.Run(() => typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wdt, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) }));
+            Assert.True(Ui.WaitFor(() => LogLines("A1-02-04-00-01-21-00-20") == clears + 1));
             Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "0000");
             Click(map, "btnWrite");
             Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0 && !status.btnOV.Enabled));
