@@ -143,7 +143,16 @@ namespace JalreNex.Tests
             var form = Chain.Get<FormRelayDiagnosis>(chain.Main, "formRelayDia");
             var hv = Chain.Get<TextBox>(form, "tbHVMEAS");
             var judge = Chain.Get<TextBox>(form, "tbDingChargeP");
-            Ui.Run(() => Chain.Get<Button>(form, "btnStartRelayDia").PerformClick());
+            // A threshold of "." alone is refused with the error message, and the form stays ready.
+            var threshold = Chain.Get<TextBox>(form, "tbChargePth");
+            var start = Chain.Get<Button>(form, "btnStartRelayDia");
+            string given = Ui.Run(() => threshold.Text);
+            Ui.Run(() => threshold.Text = ".");
+            var answer = System.Threading.Tasks.Task.Run(() => Ui.Answer("OK"));
+            Ui.Run(() => start.PerformClick());
+            answer.Wait();
+            Assert.True(Ui.Run(() => start.Enabled && Chain.Get<GroupBox>(form, "grpChargeTh").Enabled));
+            Ui.Run(() => { threshold.Text = given; start.PerformClick(); });
             // The stand-in's relays are closed: HV MEAS (GPIO1 at the VBAT pin) reads the pack, 7.51 V,
             // and Charge + matches Link + within the 5 V threshold.
             Assert.True(Ui.WaitFor(() => Math.Abs(Number(hv.Text) - 7.51) < 0.02 && judge.Text == "CLOSED"), Ui.Run(() => hv.Text + " " + judge.Text));
