@@ -243,16 +243,32 @@ namespace JalreNex.Tests
             var btnFile = Chain.Get<Button>(log, "btnFile");
             Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
             string file = Path.Combine(Path.GetTempPath(), "jalre-fastlog.csv");
+            string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
+            Ui.Answer("Save", file);
+            Assert.True(Ui.WaitFor(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
+            var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
+            // A file held open elsewhere stops the start with a message; Start works once it is free.
+            using (new FileStream(value, FileMode.Create, FileAccess.Write, FileShare.None))
+            {
+                Click(log, "btnStartLog");
+                Assert.StartsWith("Cannot open log file", Ui.Run(() => status.Text));
+            }
+            Click(log, "btnStartLog");
+            Assert.True(Ui.WaitFor(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
+            Click(log, "btnStopLog");
+            Assert.True(Ui.WaitFor(() => status.Text == "Log stopped."));
+            // Closed while logging, the window stops the log first: the board is out of log mode
+            // (a stop request brings no samples) and the files hold the rows.
+            Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
             Ui.Answer("Save", file);
             Assert.True(Ui.WaitFor(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
             Click(log, "btnStartLog");
             Assert.True(Ui.WaitFor(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
-            Click(log, "btnStopLog");
-            var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
-            Assert.True(Ui.WaitFor(() => status.Text == "Log stopped."));
             Ui.Run(() => log.Close());
             Assert.True(Ui.WaitFor(() => log.IsDisposed));
-            string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
+            byte[] reply = null;
+            lock (ComPortManager.serialPort) COMPortComm.CommandCellVolLogReq_09(ref reply, false, 1000);
+            Assert.Equal(0, reply[8]);
             var rawLines = File.ReadAllLines(raw);
             var valueLines = File.ReadAllLines(value);
             File.Delete(raw);
