@@ -98,6 +98,11 @@ namespace JalreNex.Tests
             int clears = LogLines("A1-02-04-00-01-26-FF-FF");
             Ui.Run(() => status.btnOV.PerformClick());
             Assert.True(Ui.WaitFor(() => LogLines("A1-02-04-00-01-26-FF-FF") == clears + 1));
+            // The watchdog row's Clear (its Reg "b13") writes register 0x21 with bit 13 set.
+            var wdt = Ui.Run(() => Ui.Descendants(status).OfType<Button>().First(b => (b.Tag as myDataRow)?.HasClearButton == true));
+            clears = LogLines("A1-02-04-00-01-21-00-20");
+            Ui.Run(() => typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wdt, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) }));
+            Assert.True(Ui.WaitFor(() => LogLines("A1-02-04-00-01-21-00-20") == clears + 1));
             Ui.Run(() => Chain.Get<TextBox>(map, "tbWriteByte").Text = "0000");
             Click(map, "btnWrite");
             Assert.True(Ui.WaitFor(() => Reg(0x0F) == 0 && !status.btnOV.Enabled));
@@ -217,6 +222,16 @@ namespace JalreNex.Tests
             Ui.Answer("OK");
             Assert.True(Ui.WaitFor(() => (string)grid[6, 2].Value == "1234" && (string)grid[6, 1].Value == " - "));
             Assert.True(Ui.WaitFor(() => Reg(0x1F) == 0));
+            // Ctrl+C on row 1 and Ctrl+V on row 4 copy the whole row.
+            var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui.Run(() =>
+            {
+                grid.CurrentCell = grid[2, 1];
+                keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.C) });
+                grid.CurrentCell = grid[2, 4];
+                keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+            });
+            Assert.Equal(steps[0], Ui.Run(() => Enumerable.Range(1, 5).Select(c => (string)grid[c, 4].Value).ToArray()));
             Click(chain.Main, "btnContW");
             Assert.True(Ui.WaitFor(() => rw.IsDisposed));
         }
@@ -231,16 +246,32 @@ namespace JalreNex.Tests
             var btnFile = Chain.Get<Button>(log, "btnFile");
             Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
             string file = Path.Combine(Path.GetTempPath(), "jalre-fastlog.csv");
+            string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
+            Ui.Answer("Save", file);
+            Assert.True(Ui.WaitFor(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
+            var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
+            // A file held open elsewhere stops the start with a message; Start works once it is free.
+            using (new FileStream(value, FileMode.Create, FileAccess.Write, FileShare.None))
+            {
+                Click(log, "btnStartLog");
+                Assert.StartsWith("Cannot open log file", Ui.Run(() => status.Text));
+            }
+            Click(log, "btnStartLog");
+            Assert.True(Ui.WaitFor(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
+            Click(log, "btnStopLog");
+            Assert.True(Ui.WaitFor(() => status.Text == "Log stopped."));
+            // Closed while logging, the window stops the log first: the board is out of log mode
+            // (a stop request brings no samples) and the files hold the rows.
+            Ui.Run(() => btnFile.BeginInvoke((Action)btnFile.PerformClick));
             Ui.Answer("Save", file);
             Assert.True(Ui.WaitFor(() => Chain.Get<Button>(log, "btnStartLog").Enabled));
             Click(log, "btnStartLog");
             Assert.True(Ui.WaitFor(() => int.TryParse(Text(log, "tbTotalLogCount"), out int n) && n >= 20));
-            Click(log, "btnStopLog");
-            var status = Chain.Get<ToolStripStatusLabel>(log, "tsStatus");
-            Assert.True(Ui.WaitFor(() => status.Text == "Log stopped."));
             Ui.Run(() => log.Close());
             Assert.True(Ui.WaitFor(() => log.IsDisposed));
-            string raw = Path.Combine(Path.GetTempPath(), "jalre-fastlog_raw.csv"), value = Path.Combine(Path.GetTempPath(), "jalre-fastlog_value.csv");
+            byte[] reply = null;
+            lock (ComPortManager.serialPort) COMPortComm.CommandCellVolLogReq_09(ref reply, false, 1000);
+            Assert.Equal(0, reply[8]);
             var rawLines = File.ReadAllLines(raw);
             var valueLines = File.ReadAllLines(value);
             File.Delete(raw);
