@@ -1,5 +1,5 @@
 /*
- * Check box type of the cell and TMONI channel selectors that MainForm.4.cs creates in code.
+ * Check box type of the cell and TMONI channel selectors that MainForm.Setup.cs creates in code.
  */
 using System.Windows.Forms;
 
