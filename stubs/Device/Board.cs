@@ -7,7 +7,8 @@
  * status registers from the other registers, and the rest keep what was written.
  * Reply layouts follow the code that reads them (file:line in src/):
  *   0x01 read all   52 01 LL LH dev 00 st1..st4 reg[0..R-1] (low byte first) [+16 TMONI words, 703]
- *                   CRC: 703 227 bytes, 917 427 (MainForm.ReadAllData:425-438, 1060-1105, MainForm.LoggingAndStatus:177-216)
+ *                   CRC: 703 227 bytes, 917 427 (MainForm.ReadAllData:425-438, 1060-1105,
+ *                   MainForm.LoggingAndStatus:177-216)
  *   0x02 write      52 02 01 00 01 CRC (COMPortComm:452)
  *   0x03 read       52 03 LL LH dev reg data[2n] CRC (7 + 2n; FormStatus:836)
  *   0x04 config     52 04 08 00 01 s0..s3 00 00 00 CRC (COMPortComm:517)
@@ -19,7 +20,8 @@
  *                   (5 + 38N; MainForm.Procedure:729-744); type 1 = 49703, 2 = 84917, 3 = 84922
  *   0x08 CC burst   52 08 LL LH dev reg cntL cntH samples[2cnt] wordH wordL 00 00 01 CRC, word =
  *                   2 x samples; reg 199/201 2-byte current samples, 238 4-byte current+VBAT
- *                   samples (cnt/2 of them), any other register its value; cnt 0 stops (MainForm.Page917:344-714)
+ *                   samples (cnt/2 of them), any other register its value; cnt 0 stops
+ *                   (MainForm.Page917:344-714)
  *   0x09 fast log   3200 bytes: 52 09 7B 0C info dev blocks interval samples total[4] samples.. CRC;
  *                   the first reply of a session is the info frame (info 1, no samples); a block
  *                   is addr type CV[16]; blocks = every device but the 84917 (FormFastCVLog:395-470)
