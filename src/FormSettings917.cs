@@ -13,7 +13,7 @@ using System.Windows.Forms;
  *     comGain1 / comGain2  register 94 bits 15:14 / 13:12 (CC_LIMIT01 / CC_LIMIT23, the range bits
  *                          Current_measurement and the log read): 0 x4 (+-0.25 V) .. 3 x256
  *                          (+-0.00390625 V), the order of MainForm.Gain.
- *     OCD of Current 1/2   CHOICE (not in the code): register 95 for Current 1, 96 for Current 2,
+ *     OCD of Current 1/2   register 95 for Current 1, 96 for Current 2,
  *                          bit 15 enable (1 = enabled, list index 0), bits 13:12 time threshold,
  *                          bits 10:8 positive and bits 6:4 negative threshold (eighths of the full
  *                          scale of the selected gain, index 0 = 100 %). The detection flags stay
